@@ -1,0 +1,10 @@
+namespace Jaltelio.VSD.Payback.Tool.Enums
+{
+	public enum CalculatorType
+	{
+		Pump,
+		Fan,
+		Compressor,
+		FastSavings
+	}
+}

@@ -1,0 +1,8 @@
+namespace Jaltelio.VSD.Payback.Tool.Enums
+{
+	public enum GasType
+	{
+		FanGas,
+		CompressorGas
+	}
+}
