@@ -45,7 +45,7 @@ namespace Jaltelio.VSD.Payback.Tool
         {
             get
             {
-                return Path.Combine(LocalApplicationData, string.Format("{0}\\{1}", COMPANY_NAME, PRODUCT_NAME));
+                return Path.Combine(LocalApplicationData, COMPANY_NAME, PRODUCT_NAME);
             }
         }
         /// <summary>

@@ -25,12 +25,12 @@ namespace Jaltelio.VSD.Payback.Tool
         {
             if (!File.Exists(ApplicationPath.SettingsFilePath))
             {
-                string sourceFilePath = Path.Combine(ApplicationPath.ExecutionDir, "Options\\Settings.xml");
+                string sourceFilePath = Path.Combine(ApplicationPath.ExecutionDir, Path.Combine("Options", "Settings.xml"));
                 File.Copy(sourceFilePath, ApplicationPath.SettingsFilePath);
             }
             if (!File.Exists(ApplicationPath.OptionsFilePath))
             {
-                string sourceFilePath = Path.Combine(ApplicationPath.ExecutionDir, "Options\\Options.xml");
+                string sourceFilePath = Path.Combine(ApplicationPath.ExecutionDir, Path.Combine("Options", "Options.xml"));
                 File.Copy(sourceFilePath, ApplicationPath.OptionsFilePath);
             }
         }

@@ -16,13 +16,13 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
 
         public void loadValues()
         {
-            if (System.IO.File.Exists("Data\\Emissions.xml"))
+            if (System.IO.File.Exists(System.IO.Path.Combine("Data", "Emissions.xml")))
             {
                 try
                 {
                     XmlDocument xmlDoc = new XmlDocument();
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load("Data\\Emissions.xml");
+                    xmlDoc.Load(System.IO.Path.Combine("Data", "Emissions.xml"));
 
                     XmlNodeList nodeList = xmlDoc.SelectNodes("emissions/country");
                     foreach (XmlElement node in nodeList)

@@ -106,7 +106,7 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             paragraph.AddLineBreak();
             paragraph.AddFormattedText("The formulas used in the calculator are based on Jaltelio’s application experience. However, actual results may vary application to application. This calculator is to be used as an estimation tool only and Jaltelio is not liable for actual results.", new Migra.Font("Verdana", 8) { Color = Migra.Colors.Blue, Italic = true});
 
-            Migra.Shapes.Image image = sectionInputs.Footers.Primary.AddImage("Images\\Logo.jpg");
+            Migra.Shapes.Image image = sectionInputs.Footers.Primary.AddImage(System.IO.Path.Combine("Images", "Logo.jpg"));
             image.Left = Migra.Shapes.ShapePosition.Right;
             image.Height = 18;
 
@@ -116,7 +116,7 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             paragraph.AddLineBreak();
             paragraph.AddFormattedText(this.language.getMainTitle() + " " + this.project.Version, footerFontGray);
 
-            PrintDoc.PdfDocumentRenderer pdfRenderer = new PrintDoc.PdfDocumentRenderer(true, PdfSharp.Pdf.PdfFontEmbedding.Default);
+            PrintDoc.PdfDocumentRenderer pdfRenderer = new PrintDoc.PdfDocumentRenderer();
             pdfRenderer.Document = document;
 
             return pdfRenderer;
@@ -269,7 +269,7 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             section.PageSetup.TopMargin = 0;
             section.PageSetup.DifferentFirstPageHeaderFooter = true;
 
-            Migra.Shapes.Image image = section.Headers.FirstPage.AddImage("Images\\Cover.jpg");
+            Migra.Shapes.Image image = section.Headers.FirstPage.AddImage(System.IO.Path.Combine("Images", "Cover.jpg"));
             image.Width = "22cm";
             image.RelativeHorizontal = Migra.Shapes.RelativeHorizontal.Page;
             image.RelativeVertical = Migra.Shapes.RelativeVertical.Page;
