@@ -295,16 +295,23 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
         #region Input changes
 
+        partial void calculatePump();
+        partial void calculateFan();
+        partial void calculateCompressor();
+
         private void pumpInputChanged(object sender, EventArgs e)
         {
+            calculatePump();
         }
 
         private void fanInputChanged(object sender, EventArgs e)
         {
+            calculateFan();
         }
 
         private void compressorInputChanged(object sender, EventArgs e)
         {
+            calculateCompressor();
         }
 
         #endregion

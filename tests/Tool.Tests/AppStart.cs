@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Jaltelio.VSD.Payback.Tool;
+using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tool.Tests
+{
+    /// <summary>
+    /// Starts the program as Program.Main does, in a user data folder of its own, and keeps one
+    /// main window for the tests.
+    /// </summary>
+    public static class AppStart
+    {
+        private static MainForm s_form;
+
+        public static MainForm Form
+        {
+            get
+            {
+                if (s_form == null)
+                {
+                    Prepare();
+                    s_form = new MainForm();
+                    s_form.Show();
+                    Application.DoEvents();
+                }
+                return s_form;
+            }
+        }
+
+        public static void Prepare()
+        {
+            if (Environment.GetEnvironmentVariable("XDG_DATA_HOME") == null || !Environment.GetEnvironmentVariable("XDG_DATA_HOME").Contains("payback-tests"))
+            {
+                string dataHome = Path.Combine(Path.GetTempPath(), "payback-tests-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dataHome);
+                Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataHome);
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+                Type program = typeof(ApplicationPath).Assembly.GetType("Jaltelio.VSD.Payback.Tool.Program");
+                program.GetMethod("CreateTempDir", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                program.GetMethod("CheckUserSpecificFiles", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+        }
+
+        /// <summary>
+        /// Runs the action, closing each message box it shows, and returns their texts.
+        /// </summary>
+        public static List<string> CloseMessageBoxes(Action action)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 100;
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (form.GetType().Name.Contains("MessageBox"))
+                    {
+                        foreach (Control control in form.Controls)
+                            texts.Add(control.Text);
+                        texts.Add(form.Text);
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        private static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form form in forms)
+                yield return form;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+    }
+}
