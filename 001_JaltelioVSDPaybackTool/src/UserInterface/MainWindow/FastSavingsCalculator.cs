@@ -146,6 +146,31 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             // Not worth it
             lblNotWorthIt.DataBindings.Add("Text", m_project.Language, "FastSavingsNotWorthIt", false, DataSourceUpdateMode.OnPropertyChanged);
             lblNotWorthIt.DataBindings.Add("Visible", _fs, "NotWorthIt", false, DataSourceUpdateMode.OnPropertyChanged);
+
+            // Mono's binding does not listen to PropertyChanged, and the results follow from the
+            // inputs: every binding reads its value again when the data changes.
+            _fs.PropertyChanged += (s, args) => readBindings(this);
+            m_project.Language.PropertyChanged += (s, args) => readBindings(this);
+        }
+
+        private void readBindings(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                foreach (Binding binding in control.DataBindings)
+                {
+                    // While new options rewrite the inputs one by one, a result can meet a text in
+                    // the old separator; it is read again once the options are in place.
+                    try
+                    {
+                        binding.ReadValue();
+                    }
+                    catch (System.Reflection.TargetInvocationException)
+                    {
+                    }
+                }
+                readBindings(control);
+            }
         }
 
         /// <summary>

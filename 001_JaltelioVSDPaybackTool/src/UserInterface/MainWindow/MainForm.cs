@@ -72,6 +72,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
             m_project.Options = Options.ReadOptions();
             m_project.FastSaving.ProjectOptions = m_project.Options;
+            m_project.FastSaving.Efficiencies = Array.ConvertAll(Helpers.Utils.GetSetting("fastSavingsEfficiencies").Split(';'), s => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture));
             m_sLanguage = m_project.Options.Language;
             m_project.Language.load(m_sLanguage);
             setLanguage();
