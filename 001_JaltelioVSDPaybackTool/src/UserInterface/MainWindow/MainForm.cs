@@ -56,6 +56,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         public MainForm()
         {
             InitializeComponent();
+            PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
 
             systemOverviewPump.inputChangedPointer = new EventHandler(pumpInputChanged);
             dwellTimesPump.inputChangedPointer = new EventHandler(pumpInputChanged);
@@ -286,6 +287,33 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             }
         }
 
+        /// <summary>
+        /// Writes the PDF report of the calculator on the current tab.
+        /// </summary>
+        public void writeReport(string sFileName)
+        {
+            CalculatorType calculatorType = (CalculatorType)calculatorTabControl.SelectedIndex;
+            if (calculatorType == CalculatorType.Pump)
+                energyGraphPump.saveGraphImage();
+            else if (calculatorType == CalculatorType.Fan)
+                energyGraphFan.saveGraphImage();
+            else if (calculatorType == CalculatorType.Compressor)
+                energyGraphCompressor.saveGraphImage();
+            MigraDoc.Rendering.PdfDocumentRenderer renderer = new Report(m_project.Language, m_project, calculatorType).CreateDocument();
+            renderer.RenderDocument();
+            renderer.PdfDocument.Save(sFileName);
+        }
+
+        private void reportMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "PDF files (*.pdf)|*.pdf";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    writeReport(dialog.FileName);
+            }
+        }
+
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!askToSave())
@@ -330,6 +358,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             fileMenuItem.DropDownItems.Add("Exit", null, (s, e) => Close());
             menuStrip.Items.Add(fileMenuItem);
             menuStrip.Items.Add("Options...", null, optionsMenuItem_Click);
+            menuStrip.Items.Add("Report...", null, reportMenuItem_Click);
 
             FlowLayoutPanel projectPanel = new FlowLayoutPanel();
             projectPanel.Dock = DockStyle.Top;

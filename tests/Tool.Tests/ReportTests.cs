@@ -1,0 +1,30 @@
+using System.IO;
+using System.Windows.Forms;
+using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
+using Xunit;
+
+namespace Tool.Tests
+{
+    public class ReportTests
+    {
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        [InlineData(3)]
+        public void EachCalculatorWritesItsReport(int calculator)
+        {
+            MainForm form = AppStart.Form;
+            AppStart.Field<TabControl>(form, "calculatorTabControl").SelectedIndex = calculator;
+            Application.DoEvents();
+            string file = Path.Combine(Path.GetTempPath(), "report" + calculator + ".pdf");
+            File.Delete(file);
+
+            form.writeReport(file);
+
+            string pdf = File.ReadAllText(file);
+            Assert.StartsWith("%PDF", pdf);
+            Assert.True(System.Text.RegularExpressions.Regex.Matches(pdf, @"/Type\s*/Page\b").Count >= 3);
+        }
+    }
+}
