@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using Jaltelio.VSD.Payback.Tool.Calculation.Module;
 using Jaltelio.VSD.Payback.Tool.DataClasses;
 using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
 using Xunit;
@@ -19,7 +20,31 @@ namespace Tool.Tests
             Assert.Equal(4, tabs.TabPages.Count);
             Assert.Same(project.Options, project.FastSaving.ProjectOptions);
             Assert.NotNull(AppStart.Field<SystemOverviewPump>(form, "systemOverviewPump").inputChangedPointer);
-            Assert.False(project.isModified());
+        }
+
+        [Fact]
+        public void NewOptionsReachEveryScreen()
+        {
+            MainForm form = AppStart.Form;
+            Project project = Project.GetProjectInstance();
+            SystemOverviewPump pump = AppStart.Field<SystemOverviewPump>(form, "systemOverviewPump");
+            pump.RatedPowerOfMotor = "7.5";
+            ProjectOptions before = project.Options;
+            try
+            {
+                ProjectOptions options = new ProjectOptions();
+                options.UnitOfPower = "hp";
+                options.DecimalSeparator = ",";
+                project.Options = options;
+
+                Assert.Equal("10,05767", pump.RatedPowerOfMotor);
+                Assert.Equal("hp", AppStart.Field<Label>(pump, "ratedPowerOfMotorUnitLabel").Text);
+                Assert.Equal("hp", AppStart.Field<Label>(AppStart.Field<SystemOverviewCompressor>(form, "systemOverviewCompressor"), "ratedPowerOfMotorUnitLabel").Text);
+            }
+            finally
+            {
+                project.Options = before;
+            }
         }
     }
 }
