@@ -62,9 +62,8 @@ namespace Tool.Tests
                 {
                     if (form.GetType().Name.Contains("MessageBox"))
                     {
-                        foreach (Control control in form.Controls)
-                            texts.Add(control.Text);
-                        texts.Add(form.Text);
+                        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        texts.Add(text == null ? form.Text : (string)text.GetValue(form));
                         form.Close();
                     }
                 }

@@ -640,12 +640,12 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
                 // that project file does not include the newer system features.
                 XmlElement projectFileVersionElement = (XmlElement)xmlDoc.SelectSingleNode("project/projectFileVersion");
                 // A file without "project/projectFileVersion" shows the localized invalid-file
-                // message and returns true at once, leaving every field, list and the options file
+                // message and returns false at once, leaving every field, list and the options file
                 // unchanged.
                 if (projectFileVersionElement == null)
                 {
                     MessageBox.Show(m_sInvalidProjectFile);
-                    return true;
+                    return false;
                 }
                 else
                 {
