@@ -4,6 +4,8 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Jaltelio.VSD.Payback.Tool;
+using Jaltelio.VSD.Payback.Tool.Calculation.Module;
+using Jaltelio.VSD.Payback.Tool.UserInterface.Dialogs;
 using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
 using Xunit;
 
@@ -32,6 +34,15 @@ namespace Tool.Tests
                 }
                 return s_form;
             }
+        }
+
+        /// <summary>
+        /// A path in this run's own folder.
+        /// </summary>
+        public static string TempFile(string name)
+        {
+            Prepare();
+            return Path.Combine(Environment.GetEnvironmentVariable("XDG_DATA_HOME"), name);
         }
 
         public static void Prepare()
@@ -85,6 +96,19 @@ namespace Tool.Tests
         {
             foreach (Form form in forms)
                 yield return form;
+        }
+
+        /// <summary>
+        /// Edits the options as the Options dialog does and presses its OK.
+        /// </summary>
+        public static void ApplyOptions(Action<ProjectOptions> edit)
+        {
+            using (Options dialog = new Options())
+            {
+                edit(Field<ProjectOptions>(dialog, "pOptions"));
+                dialog.GetType().GetMethod("okButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
+            }
+            Application.DoEvents();
         }
 
         public static T Field<T>(object owner, string name)

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Jaltelio.VSD.Payback.Tool.Calculation.Module;
 using Jaltelio.VSD.Payback.Tool.DataClasses;
 using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
 using Xunit;
@@ -67,15 +66,9 @@ namespace Tool.Tests
         {
             FastSavingsCalculator screen = Show();
             Enter(screen, "10", "500", "5");
-            Project project = Project.GetProjectInstance();
-            ProjectOptions before = project.Options;
             try
             {
-                ProjectOptions options = new ProjectOptions();
-                options.UnitOfPower = "hp";
-                options.DecimalSeparator = ",";
-                project.Options = options;
-                Application.DoEvents();
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "hp"; options.DecimalSeparator = ","; });
 
                 Assert.Equal("13,4102209", AppStart.Field<TextBox>(screen, "tbPower").Text);
                 Assert.Equal("0,1", AppStart.Field<TextBox>(screen, "tbEnergyCost").Text);
@@ -84,7 +77,7 @@ namespace Tool.Tests
             }
             finally
             {
-                project.Options = before;
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "kW"; options.DecimalSeparator = "."; });
             }
         }
     }

@@ -36,7 +36,7 @@ namespace Tool.Tests
                     hours = (TextBox)control;
             hours.Text = "6000";
             project.FastSaving.Power = "15";
-            string file = Path.Combine(Path.GetTempPath(), "round-trip.xml");
+            string file = AppStart.TempFile("round-trip.xml");
             project.saveProject(file);
             Assert.False(project.isModified());
 
@@ -62,7 +62,7 @@ namespace Tool.Tests
             Project project = Project.GetProjectInstance();
             SystemOverviewPump pump = AppStart.Field<SystemOverviewPump>(form, "systemOverviewPump");
             pump.PumpNominalFlow = "7";
-            string file = Path.Combine(Path.GetTempPath(), "not-a-project.xml");
+            string file = AppStart.TempFile("not-a-project.xml");
             File.WriteAllText(file, "<order><item>1</item></order>");
 
             bool opened = true;

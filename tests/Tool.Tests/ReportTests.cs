@@ -17,7 +17,7 @@ namespace Tool.Tests
             MainForm form = AppStart.Form;
             AppStart.Field<TabControl>(form, "calculatorTabControl").SelectedIndex = calculator;
             Application.DoEvents();
-            string file = Path.Combine(Path.GetTempPath(), "report" + calculator + ".pdf");
+            string file = AppStart.TempFile("report" + calculator + ".pdf");
             File.Delete(file);
 
             form.writeReport(file);

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Jaltelio.VSD.Payback.Tool.Calculation.Module;
 using Jaltelio.VSD.Payback.Tool.DataClasses;
 using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
 using Xunit;
@@ -29,13 +28,9 @@ namespace Tool.Tests
             Project project = Project.GetProjectInstance();
             SystemOverviewPump pump = AppStart.Field<SystemOverviewPump>(form, "systemOverviewPump");
             pump.RatedPowerOfMotor = "7.5";
-            ProjectOptions before = project.Options;
             try
             {
-                ProjectOptions options = new ProjectOptions();
-                options.UnitOfPower = "hp";
-                options.DecimalSeparator = ",";
-                project.Options = options;
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "hp"; options.DecimalSeparator = ","; });
 
                 Assert.Equal("10,05767", pump.RatedPowerOfMotor);
                 Assert.Equal("hp", AppStart.Field<Label>(pump, "ratedPowerOfMotorUnitLabel").Text);
@@ -43,7 +38,7 @@ namespace Tool.Tests
             }
             finally
             {
-                project.Options = before;
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "kW"; options.DecimalSeparator = "."; });
             }
         }
     }
