@@ -30,15 +30,17 @@ namespace Tool.Tests
             pump.RatedPowerOfMotor = "7.5";
             try
             {
-                AppStart.ApplyOptions(options => { options.UnitOfPower = "hp"; options.DecimalSeparator = ","; });
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "hp"; options.DecimalSeparator = ","; options.Language = "Suomi"; });
 
                 Assert.Equal("10,05767", pump.RatedPowerOfMotor);
                 Assert.Equal("hp", AppStart.Field<Label>(pump, "ratedPowerOfMotorUnitLabel").Text);
                 Assert.Equal("hp", AppStart.Field<Label>(AppStart.Field<SystemOverviewCompressor>(form, "systemOverviewCompressor"), "ratedPowerOfMotorUnitLabel").Text);
+                Assert.NotEqual("System Overview", project.Language.getSystemOverviewTabPage());
+                Assert.Equal(project.Language.getSystemOverviewTabPage(), AppStart.Field<TabPage[]>(form, "systemOverviewTabPages")[2].Text);
             }
             finally
             {
-                AppStart.ApplyOptions(options => { options.UnitOfPower = "kW"; options.DecimalSeparator = "."; });
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "kW"; options.DecimalSeparator = "."; options.Language = "English"; });
             }
         }
     }

@@ -137,21 +137,21 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         }
 
         /// <summary>
-        /// New options (after the Options dialog's OK or opening a project): the language is
-        /// reloaded if it changed, then every screen gets the new units and separator.
+        /// New options (after the Options dialog's OK or opening a project): every screen gets the
+        /// new units and separator, then the language is reloaded if it changed.
         /// </summary>
         private void project_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName != "Options")
                 return;
             m_project.FastSaving.ProjectOptions = m_project.Options;
+            changeUnits();
             if (m_project.Options.Language != m_sLanguage)
             {
                 m_sLanguage = m_project.Options.Language;
                 m_project.Language.load(m_sLanguage);
                 setLanguage();
             }
-            changeUnits();
         }
 
         #endregion
