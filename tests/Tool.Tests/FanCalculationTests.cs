@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 using System.Windows.Forms;
 using Jaltelio.VSD.Payback.Tool.Calculation.Module;
@@ -10,17 +9,9 @@ using ZedGraph;
 
 namespace Tool.Tests
 {
-    public class FanCalculationTests : IDisposable
+    public class FanCalculationTests
     {
         private static MainForm s_form;
-
-        /// <summary>
-        /// The entries mark the shared project modified; StartUpTests expects it unmodified.
-        /// </summary>
-        public void Dispose()
-        {
-            Project.GetProjectInstance().setModified(false);
-        }
 
         /// <summary>
         /// Enters a fan as a user would: air at 15 °C, 0 % humidity, 0 m; 36000 m³/h (10 m³/s) at
@@ -130,14 +121,23 @@ namespace Tool.Tests
             SystemOverviewFan overview = AppStart.Field<SystemOverviewFan>(s_form, "systemOverviewFan");
             PaybackFan payback = AppStart.Field<PaybackFan>(s_form, "paybackFan");
 
-            Assert.Empty(AppStart.CloseMessageBoxes(() =>
+            try
             {
-                overview.NominalEfficiencyOfFan = "";
-                overview.Altitude = "-";
-                Application.DoEvents();
-            }));
-            Assert.Equal("95972", payback.getEnergyUsedPerYearForDriveSystem());
-            Assert.Equal("4.32", payback.getPaybackTimeDamping());
+                Assert.Empty(AppStart.CloseMessageBoxes(() =>
+                {
+                    overview.NominalEfficiencyOfFan = "";
+                    overview.Altitude = "-";
+                    Application.DoEvents();
+                }));
+                Assert.Equal("95972", payback.getEnergyUsedPerYearForDriveSystem());
+                Assert.Equal("4.32", payback.getPaybackTimeDamping());
+            }
+            finally
+            {
+                // A lone "-" breaks SystemOverviewFan.changeUnits for the tests that follow.
+                overview.Altitude = "0";
+                overview.NominalEfficiencyOfFan = "80";
+            }
         }
     }
 }

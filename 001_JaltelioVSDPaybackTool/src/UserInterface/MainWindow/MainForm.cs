@@ -152,6 +152,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 m_project.Language.load(m_sLanguage);
                 setLanguage();
             }
+            calculate();
         }
 
         #endregion
@@ -225,6 +226,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             dwellTimesCompressor.loadProject();
             paybackCompressor.loadProject();
             co2EmissionsCompressor.loadProject();
+            calculate();
             m_sFileName = sFileName;
             m_project.setModified(false);
             return true;
@@ -327,6 +329,13 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         partial void calculatePump();
         partial void calculateFan();
         partial void calculateCompressor();
+
+        private void calculate()
+        {
+            calculatePump();
+            calculateFan();
+            calculateCompressor();
+        }
 
         private void pumpInputChanged(object sender, EventArgs e)
         {
