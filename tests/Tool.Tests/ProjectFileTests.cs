@@ -23,6 +23,7 @@ namespace Tool.Tests
             AppStart.Field<TextBox>(form, "customerTextBox").Text = "Ann";
             AppStart.Field<TextBox>(form, "projectTextBox").Text = "Mill";
             SystemOverviewPump pump = AppStart.Field<SystemOverviewPump>(form, "systemOverviewPump");
+            pump.setSelectedSystemType("Circulating");
             pump.PumpNominalFlow = "12.5";
             SystemOverviewFan fan = AppStart.Field<SystemOverviewFan>(form, "systemOverviewFan");
             TextBox fanFlow = AppStart.Field<TextBox>(fan, "fanNominalFlowTextBox");

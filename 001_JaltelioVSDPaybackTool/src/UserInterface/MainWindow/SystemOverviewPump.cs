@@ -512,7 +512,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
         private void systemPresetComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!m_bChangingUnits && !m_bSettingLanguage && systemPresetComboBox.SelectedIndex != -1)
+            if (!m_bChangingUnits && !m_bSettingLanguage && !m_bLoadingProject && systemPresetComboBox.SelectedIndex != -1)
             {
                 loadPreset();
                 if (!m_bLoadingProject)
