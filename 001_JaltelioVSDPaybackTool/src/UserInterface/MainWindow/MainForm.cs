@@ -295,6 +295,8 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         public void writeReport(string sFileName)
         {
             CalculatorType calculatorType = (CalculatorType)calculatorTabControl.SelectedIndex;
+            // The CO2 screens do not report their changes, so the results are brought up to date.
+            calculate();
             if (calculatorType == CalculatorType.Pump)
                 energyGraphPump.saveGraphImage();
             else if (calculatorType == CalculatorType.Fan)
