@@ -400,7 +400,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         }
         public double MotorCalculatedPower
         {
-            get { return calculateRequiredPower(); }
+            get { return Power.Convert(calculateRequiredPower(), m_sUnitOfPower); }
         }
     }
 }

@@ -273,7 +273,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         private void expectedLifetimeTextBox_TextChanged(object sender, EventArgs e)
         {
             //Save state
-            this.m_project.PumpExpectedLifetime = this.ExpectedLifetime;
+            this.m_project.CompressorExpectedLifetime = this.ExpectedLifetime;
         }
 
         //checkMaxPercentage

@@ -247,7 +247,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 {
                     DataClasses.CompressorGas clsCompressorGas = (DataClasses.CompressorGas)m_project.getGas(selectGasComboBox.SelectedItem.ToString(),Enums.GasType.CompressorGas);
 
-                    gasHeatCapacityRatioValueLabel.Text = clsCompressorGas.HeatCapacityRatio;
+                    gasHeatCapacityRatioValueLabel.Text = Double.Parse(clsCompressorGas.HeatCapacityRatio, m_SaveNfi).ToString("0.#####", m_nfi);
                     gasTemperatureValueLabel.Text = clsCompressor.convertTemperatureToOriginal(Double.Parse(clsCompressorGas.Temperature, m_SaveNfi)).ToString("0.#####", m_nfi);
                 }
             }
@@ -379,6 +379,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             m_sBrand = sBrand;
 
             gasTemperatureValueLabel.Text = gasTemperatureValueLabel.Text.Replace(m_project.Options.OldDecimalSeparator, m_project.Options.DecimalSeparator);
+            gasHeatCapacityRatioValueLabel.Text = gasHeatCapacityRatioValueLabel.Text.Replace(m_project.Options.OldDecimalSeparator, m_project.Options.DecimalSeparator);
             compressorNominalFlowTextBox.Text = compressorNominalFlowTextBox.Text.Replace(m_project.Options.OldDecimalSeparator, m_project.Options.DecimalSeparator); 
             compressorOutputPressureTextBox.Text = compressorOutputPressureTextBox.Text.Replace(m_project.Options.OldDecimalSeparator, m_project.Options.DecimalSeparator); 
             compressorInletPressureTextBox.Text = compressorInletPressureTextBox.Text.Replace(m_project.Options.OldDecimalSeparator, m_project.Options.DecimalSeparator);
@@ -546,7 +547,10 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             loadGas();
             inputChanged();
 
-            m_project.FanSelectedGas = getGasName();
+            if (!m_bLoadingProject)
+            {
+                m_project.CompressorSelectedGas = getGasName();
+            }
         }
         private void changeGasStatus()
         {
@@ -581,10 +585,9 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             {
                 if (systemPresetComboBox.SelectedIndex != -1)
                 {
-                    loadPreset();
-
                     if (!m_bLoadingProject)
                     {
+                        loadPreset();
                         m_project.CompressorSelectedSystemPreset = systemPresetComboBox.SelectedItem.ToString();
                     }
                 }
@@ -601,7 +604,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             {      
                 bool bRemoveFlag = false;
 
-                switch ((CompressorSystemType)Enum.Parse(typeof(CompressorSystemType), systemTypeComboBox.SelectedItem.ToString()))
+                switch ((CompressorSystemType)Enum.Parse(typeof(CompressorSystemType), ((Helpers.ComboBoxItem)systemTypeComboBox.SelectedItem).Value.ToString()))
                 { 
                     case CompressorSystemType.Reciprocating:
                         bRemoveFlag = m_project.removeCompressorReciprocatingSystemPreset(systemPresetComboBox.Text.Trim());
