@@ -43,11 +43,14 @@ namespace Tool.Tests
 
             NewProject(form);
             Assert.Equal("", AppStart.Field<TextBox>(form, "customerTextBox").Text);
+            pump.PumpNominalFlow = "9";
+            AppStart.ApplyOptions(options => options.UnitOfFlow = "l/s");
             Assert.True(form.openProject(file));
 
             Assert.Equal("Ann", AppStart.Field<TextBox>(form, "customerTextBox").Text);
             Assert.Equal("Mill", project.ProjectInformationName);
             Assert.Equal("12.5", pump.PumpNominalFlow);
+            Assert.Equal(project.Options.UnitOfFlow, AppStart.Field<Label>(pump, "pumpNominalFlowUnitLabel").Text);
             Assert.Equal("3.5", fanFlow.Text);
             Assert.Equal("0.25", compressor.CompressorNominalFlow);
             Assert.Equal("6000", hours.Text);

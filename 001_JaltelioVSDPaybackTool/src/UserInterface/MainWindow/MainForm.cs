@@ -212,6 +212,9 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             if (!m_project.loadProject(sFileName))
                 return false;
             m_project.Options = Options.ReadOptions();
+            // Moving the screens to the file's units has written their old values into the
+            // project, so the file is read once more.
+            m_project.loadProject(sFileName);
             showProjectInformation();
 
             systemOverviewPump.loadProject();
