@@ -15,6 +15,15 @@ namespace Tool.Tests
         public void EachCalculatorWritesItsReport(int calculator)
         {
             MainForm form = AppStart.Form;
+            // The calculator's own hand-worked case enters its inputs.
+            if (calculator == 0)
+                new PumpCalculationTests().PumpInputsGiveTheHandWorkedResults();
+            else if (calculator == 1)
+                new FanCalculationTests().AFanGivesTheHandWorkedEnergiesCostsAndPaybackTimes();
+            else if (calculator == 2)
+                new CompressorCalculationTests().CompressorInputGivesEnergyCostPaybackCo2AndCurves();
+            else
+                new FastSavingsTests().ResultsFollowTheInputsWithTheShippedEfficiencies();
             AppStart.Field<TabControl>(form, "calculatorTabControl").SelectedIndex = calculator;
             Application.DoEvents();
             string file = AppStart.TempFile("report" + calculator + ".pdf");
