@@ -51,13 +51,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 compressor.setCostOfLoadUnloadSystemInstallation(double.Parse(paybackCompressor.LoadUnloadSystemInstallationCost, nfi));
                 compressor.setCostOfLoadUnloadSystemComponents(double.Parse(paybackCompressor.LoadUnloadSystemComponentCost, nfi));
                 compressor.TotalOperatingTimePerYear = double.Parse(m_project.CompressorHoursInUsePerYear, nfi);
-                // The curve's index i is the flow i * 10 %, so the row 0-10 % is index 1 and
-                // 90-100 % index 10; index 0 (no flow) stays 0.
-                string[] sDwellTimes = m_project.getCompressorDwellTimes();
-                double[] dDwellTimes = new double[11];
-                for (int i = 0; i < 10; i++)
-                    dDwellTimes[i + 1] = double.Parse(sDwellTimes[i], nfi);
-                compressor.setDwellTimeCurve(dDwellTimes);
+                compressor.setDwellTimeCurve(dwellTimeCurve(m_project.getCompressorDwellTimes(), nfi));
             }
             catch (Exception)
             {
@@ -144,12 +138,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
             Language language = m_project.Language;
             bool bModulation = energyGraphCompressor.modulationSelected();
-            GraphData graphData = new GraphData();
-            graphData.setTitle(language.getEnergyUsedPerYearLabel());
-            graphData.setXAxisTitle(language.getFlowRateLabel() + " [" + options.UnitOfFlow + "]");
-            graphData.setYAxisTitle(language.getEnergyUsedPerYearLabel() + " [kWh]");
-            graphData.setDwellTimesTitle(language.getDwellTimesTabPage());
-            graphData.setDwellTimeList(dwellTimesList);
+            GraphData graphData = newEnergyGraphData(dwellTimesList);
             graphData.setConventionalCurveTitle(bModulation ? language.getModulation() : language.getTurnvalve());
             graphData.setConventionalCuverList(bModulation ? modulationList : turnvalveList);
             graphData.setConventionalCurveVisible(energyGraphCompressor.getConventionalCheckBoxStatus());

@@ -48,13 +48,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 fan.setCostOfPitchSystemInstallation(double.Parse(paybackFan.PitchControlInstallationCost, nfi));
                 fan.setCostOfPitchSystemComponents(double.Parse(paybackFan.PitchControlComponentCost, nfi));
                 fan.setTotalOperatingTimePerYear(double.Parse(m_project.FanHoursInUsePerYear, nfi));
-                // The curve's index i is the flow i * 10 %, so the row 0-10 % is index 1 and
-                // 90-100 % index 10; index 0 (no flow) stays 0.
-                string[] sDwellTimes = m_project.getFanDwellTimes();
-                double[] dDwellTimes = new double[11];
-                for (int i = 0; i < 10; i++)
-                    dDwellTimes[i + 1] = double.Parse(sDwellTimes[i], nfi);
-                fan.setDwellTimeCurve(dDwellTimes);
+                fan.setDwellTimeCurve(dwellTimeCurve(m_project.getFanDwellTimes(), nfi));
             }
             catch (Exception)
             {
@@ -146,12 +140,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 conventionalList = pitchList;
                 savingsList = pitchSavingsList;
             }
-            GraphData graphData = new GraphData();
-            graphData.setTitle(language.getEnergyUsedPerYearLabel());
-            graphData.setXAxisTitle(language.getFlowRateLabel() + " [" + options.UnitOfFlow + "]");
-            graphData.setYAxisTitle(language.getEnergyUsedPerYearLabel() + " [kWh]");
-            graphData.setDwellTimesTitle(language.getDwellTimesTabPage());
-            graphData.setDwellTimeList(dwellTimesList);
+            GraphData graphData = newEnergyGraphData(dwellTimesList);
             graphData.setConventionalCurveTitle(sConventional);
             graphData.setConventionalCuverList(conventionalList);
             graphData.setConventionalCurveVisible(energyGraphFan.getConventionalCheckBoxStatus());

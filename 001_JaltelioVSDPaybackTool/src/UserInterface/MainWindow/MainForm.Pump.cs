@@ -42,13 +42,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 pump.setCostOfThrottlingSystemComponents(Double.Parse(paybackPump.ThrottlingSystemComponentCost, nfi));
                 pump.setCostOfOnOffSystemInstallation(Double.Parse(paybackPump.OnOffSystemInstallationCost, nfi));
                 pump.setCostOfOnOffSystemComponents(Double.Parse(paybackPump.OnOffSystemComponentCost, nfi));
-                // The curve has a point at every 10 % of flow; the row "0-10 %" is put at 10 %,
-                // ..., "90-100 %" at 100 %, and 0 % flow gets no time.
-                double[] dDwellTimes = new double[11];
-                string[] sDwellTimes = m_project.getPumpDwellTimes();
-                for (int i = 0; i < 10; i++)
-                    dDwellTimes[i + 1] = Double.Parse(sDwellTimes[i], nfi);
-                pump.setDwellTimeCurve(dDwellTimes);
+                pump.setDwellTimeCurve(dwellTimeCurve(m_project.getPumpDwellTimes(), nfi));
                 pump.setTotalOperatingTimePerYear(Double.Parse(m_project.PumpHoursInUsePerYear, nfi));
                 pump.setUnitOfDensity(options.UnitOfDensity);
                 pump.setUnitOfFlow(options.UnitOfFlow);
@@ -110,12 +104,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             m_project.PumpCarbonDioxideSavingsOfAverageCar = co2EmissionsPump.getCO2EmissionsOfAverageCar();
 
             Language language = m_project.Language;
-            GraphData graphData = new GraphData();
-            graphData.setTitle(language.getEnergyUsedPerYearLabel());
-            graphData.setXAxisTitle(language.getFlowRateLabel() + " [" + options.UnitOfFlow + "]");
-            graphData.setYAxisTitle(language.getEnergyUsedPerYearLabel() + " [kWh]");
-            graphData.setDwellTimesTitle(language.getDwellTimesTabPage() + " [" + language.HoursLabel + "]");
-            graphData.setDwellTimeList(dwellTimesList);
+            GraphData graphData = newEnergyGraphData(dwellTimesList);
             graphData.setConventionalCurveTitle(energyGraphPump.onOffSelected() ? language.getOnOff() : language.getThrottling());
             graphData.setConventionalCurveVisible(energyGraphPump.getConventionalCheckBoxStatus());
             graphData.setDriveCurveTitle(language.getDrive());

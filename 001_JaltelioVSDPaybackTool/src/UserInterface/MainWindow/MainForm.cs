@@ -335,6 +335,33 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         partial void calculateFan();
         partial void calculateCompressor();
 
+        /// <summary>
+        /// The calculators' dwell-time curve has a point at every 10 % of flow: the row "0-10 %"
+        /// is put at 10 %, ..., "90-100 %" at 100 %, and 0 % flow gets no time.
+        /// </summary>
+        private static double[] dwellTimeCurve(string[] sDwellTimes, System.Globalization.NumberFormatInfo nfi)
+        {
+            double[] dDwellTimes = new double[11];
+            for (int i = 0; i < 10; i++)
+                dDwellTimes[i + 1] = double.Parse(sDwellTimes[i], nfi);
+            return dDwellTimes;
+        }
+
+        /// <summary>
+        /// The energy graph's titles and dwell times, the same for every calculator.
+        /// </summary>
+        private Graph.Module.GraphData newEnergyGraphData(ZedGraph.PointPairList dwellTimesList)
+        {
+            Language language = m_project.Language;
+            Graph.Module.GraphData graphData = new Graph.Module.GraphData();
+            graphData.setTitle(language.getEnergyUsedPerYearLabel());
+            graphData.setXAxisTitle(language.getFlowRateLabel() + " [" + m_project.Options.UnitOfFlow + "]");
+            graphData.setYAxisTitle(language.getEnergyUsedPerYearLabel() + " [kWh]");
+            graphData.setDwellTimesTitle(language.getDwellTimesTabPage() + " [" + language.HoursLabel + "]");
+            graphData.setDwellTimeList(dwellTimesList);
+            return graphData;
+        }
+
         private void calculate()
         {
             calculatePump();
