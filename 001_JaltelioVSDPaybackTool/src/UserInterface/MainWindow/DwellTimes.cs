@@ -41,8 +41,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         /// <param name="calculatorType">Pump, Fan or Compressor.</param>
         public DwellTimes(CalculatorType calculatorType)
         {
-            if (calculatorType != CalculatorType.Pump && calculatorType != CalculatorType.Fan && calculatorType != CalculatorType.Compressor)
-                throw new NotSupportedException("Calculator type not supported");
             m_calculatorType = calculatorType;
             InitializeComponent();
         }
