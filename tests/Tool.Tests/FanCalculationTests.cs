@@ -139,5 +139,30 @@ namespace Tool.Tests
                 overview.NominalEfficiencyOfFan = "80";
             }
         }
+
+        [Fact]
+        public void APressureIncreaseAboveTheMaximumIsMarked()
+        {
+            SystemOverviewFan overview = AppStart.Field<SystemOverviewFan>(AppStart.Form, "systemOverviewFan");
+            TextBox pressure = AppStart.Field<TextBox>(overview, "fanTotalPressureIncreaseTextBox");
+            ErrorProvider errors = AppStart.Field<ErrorProvider>(overview, "fanErrorProvider");
+            overview.MaximumPressure = "2000";
+            try
+            {
+                overview.FanTotalPressureIncrease = "2500";
+                Assert.NotEqual("", errors.GetError(pressure));
+                overview.FanTotalPressureIncrease = "1500";
+                Assert.Equal("", errors.GetError(pressure));
+
+                AppStart.ApplyOptions(options => options.DecimalSeparator = ",");
+                overview.FanTotalPressureIncrease = "2000,5";
+                Assert.NotEqual("", errors.GetError(pressure));
+            }
+            finally
+            {
+                overview.FanTotalPressureIncrease = "1000";
+                AppStart.ApplyOptions(options => options.DecimalSeparator = ".");
+            }
+        }
     }
 }

@@ -527,9 +527,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow {
         }
 
         private void checkPressureLimits() {
-            if (!fanTotalPressureIncreaseTextBox.Text.Trim().Contains(m_project.Options.OldDecimalSeparator.ToString())) {
-                return;
-            }
             if (!fanTotalPressureIncreaseTextBox.Text.Trim().Equals("") && !maximumPressureTextBox.Text.Trim().Equals("")) {
                 double dPressureIncrease = double.Parse(fanTotalPressureIncreaseTextBox.Text, m_nfi);
                 double dMaximumPressure = double.Parse(maximumPressureTextBox.Text, m_nfi);
