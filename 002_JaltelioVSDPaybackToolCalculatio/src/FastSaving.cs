@@ -34,8 +34,8 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
 				this.InstallationCost = this.InstallationCost.Replace(previousProjectOptions.DecimalSeparator, this.options.DecimalSeparator);
 				this.DriveCost = this.DriveCost.Replace(previousProjectOptions.DecimalSeparator, this.options.DecimalSeparator);
 				this.InterestRate = this.InterestRate.Replace(previousProjectOptions.DecimalSeparator, this.options.DecimalSeparator);
-				this.Power = Jaltelio.VSD.Payback.Tool.Calculation.Module.Power.Convert(this.ToDouble(this.Power), previousProjectOptions.UnitOfPower, this.options.UnitOfPower).ToString(this.options.NumberFormatInfo);
-				this.Flow = Jaltelio.VSD.Payback.Tool.Calculation.Module.Flow.Convert(this.ToDouble(this.Flow), previousProjectOptions.UnitOfFlow, this.options.UnitOfFlow).ToString(this.options.NumberFormatInfo);
+				this.Power = Jaltelio.VSD.Payback.Tool.Calculation.Module.Power.Convert(this.ToDouble(this.Power), previousProjectOptions.UnitOfPower, this.options.UnitOfPower).ToString("0.#####", this.options.NumberFormatInfo);
+				this.Flow = Jaltelio.VSD.Payback.Tool.Calculation.Module.Flow.Convert(this.ToDouble(this.Flow), previousProjectOptions.UnitOfFlow, this.options.UnitOfFlow).ToString("0.#####", this.options.NumberFormatInfo);
 				// Turning the checks back on does not recompute by itself; NotWorthIt still holds
 				// the value from before the change.
 				this.shouldCheckProfitability = true;
@@ -367,7 +367,8 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
 				// two-argument Convert as the rated power to put both on one scale. Example: 0.9 ×
 				// (10 − 1.25) = 7.875.
 				var powerUsed = Jaltelio.VSD.Payback.Tool.Calculation.Module.Power.Convert(PowerUsed, this.ProjectOptions.UnitOfPower);
-				return Efficiency * (powerKiloWatt - powerUsed);
+				// Returned in the project's unit of power, as PowerUsed is.
+				return Jaltelio.VSD.Payback.Tool.Calculation.Module.Power.Convert(Efficiency * (powerKiloWatt - powerUsed), Jaltelio.VSD.Payback.Tool.Calculation.Module.Power.KiloWatt, this.ProjectOptions.UnitOfPower);
 			}
 		}
 
@@ -376,8 +377,8 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
 		{
 			get
 			{
-				// Saved power times the yearly run hours, for example 7.875 × 8 × 5 × 50 = 15750.
-				return this.PowerSaved * this.UsageTimeHours;
+				// Saved power in kW times the yearly run hours, for example 7.875 × 8 × 5 × 50 = 15750.
+				return Jaltelio.VSD.Payback.Tool.Calculation.Module.Power.Convert(this.PowerSaved, this.ProjectOptions.UnitOfPower) * this.UsageTimeHours;
 			}
 		}
 

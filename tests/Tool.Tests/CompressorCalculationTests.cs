@@ -156,8 +156,7 @@ namespace Tool.Tests
             enterCompressor();
             try
             {
-                m_project.Options.DecimalSeparator = ",";
-                m_project.Options = m_project.Options;
+                AppStart.ApplyOptions(options => options.DecimalSeparator = ",");
                 Payback.EnergyPrice = "0,2";
                 Assert.Equal("1,403", m_project.CompressorGasHeatCapacityRatio);
 
@@ -169,8 +168,7 @@ namespace Tool.Tests
             }
             finally
             {
-                m_project.Options.DecimalSeparator = ".";
-                m_project.Options = m_project.Options;
+                AppStart.ApplyOptions(options => options.DecimalSeparator = ".");
             }
         }
 

@@ -68,16 +68,23 @@ namespace Tool.Tests
             Enter(screen, "10", "500", "5");
             try
             {
-                AppStart.ApplyOptions(options => { options.UnitOfPower = "hp"; options.DecimalSeparator = ","; });
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "hp"; options.UnitOfFlow = "l/s"; options.DecimalSeparator = ","; });
 
-                Assert.Equal("13,4102209", AppStart.Field<TextBox>(screen, "tbPower").Text);
+                // 10 kW = 13.4102209 hp and 100 m³/h = 27.777... l/s, written as the other
+                // screens write converted values.
+                Assert.Equal("13,41022", AppStart.Field<TextBox>(screen, "tbPower").Text);
+                Assert.Equal("27,77778", AppStart.Field<TextBox>(screen, "tbFlow").Text);
                 Assert.Equal("0,1", AppStart.Field<TextBox>(screen, "tbEnergyCost").Text);
                 Assert.Equal("hp", AppStart.Field<Label>(screen, "lblPowerUnit").Text);
                 Assert.Equal("1,68", AppStart.Field<Label>(screen, "lblPowerUsedCalculation").Text);
+                // 0.87 * (13.41022 - 1.67628) hp; the energy stays in kWh.
+                Assert.Equal("hp", AppStart.Field<Label>(screen, "lblPowerSavedUnit").Text);
+                Assert.Equal("10,21", AppStart.Field<Label>(screen, "lblPowerSavedCalculation").Text);
+                Assert.StartsWith("1522", AppStart.Field<Label>(screen, "lblEnergySavedCalculation").Text);
             }
             finally
             {
-                AppStart.ApplyOptions(options => { options.UnitOfPower = "kW"; options.DecimalSeparator = "."; });
+                AppStart.ApplyOptions(options => { options.UnitOfPower = "kW"; options.UnitOfFlow = "m³/h"; options.DecimalSeparator = "."; });
             }
         }
     }

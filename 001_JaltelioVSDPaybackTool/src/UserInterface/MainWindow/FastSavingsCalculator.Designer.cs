@@ -275,7 +275,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             this.tbFlowRate.Name = "tbFlowRate";
             this.tbFlowRate.Size = new System.Drawing.Size(75, 20);
             this.tbFlowRate.TabIndex = 55;
-            this.tbFlowRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tbHours
             // 
@@ -289,7 +288,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             this.tbHours.Name = "tbHours";
             this.tbHours.Size = new System.Drawing.Size(75, 20);
             this.tbHours.TabIndex = 56;
-            this.tbHours.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tbDays
             // 
@@ -303,7 +301,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             this.tbDays.Name = "tbDays";
             this.tbDays.Size = new System.Drawing.Size(75, 20);
             this.tbDays.TabIndex = 57;
-            this.tbDays.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tbWeeks
             // 
@@ -317,7 +314,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             this.tbWeeks.Name = "tbWeeks";
             this.tbWeeks.Size = new System.Drawing.Size(75, 20);
             this.tbWeeks.TabIndex = 58;
-            this.tbWeeks.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tbEnergyCost
             // 
