@@ -111,6 +111,11 @@ namespace Tool.Tests
             Application.DoEvents();
         }
 
+        public static void NewProject(MainForm form)
+        {
+            form.GetType().GetMethod("newProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);

@@ -1,7 +1,8 @@
+using System.Globalization;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Jaltelio.VSD.Payback.Tool.DataClasses;
+using Jaltelio.VSD.Payback.Tool.Graph.Module;
 using Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow;
 using Xunit;
 
@@ -9,17 +10,12 @@ namespace Tool.Tests
 {
     public class ProjectFileTests
     {
-        private static void NewProject(MainForm form)
-        {
-            form.GetType().GetMethod("newProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-        }
-
         [Fact]
         public void SavedProjectComesBackOnEveryScreen()
         {
             MainForm form = AppStart.Form;
             Project project = Project.GetProjectInstance();
-            NewProject(form);
+            AppStart.NewProject(form);
             AppStart.Field<TextBox>(form, "customerTextBox").Text = "Ann";
             AppStart.Field<TextBox>(form, "projectTextBox").Text = "Mill";
             SystemOverviewPump pump = AppStart.Field<SystemOverviewPump>(form, "systemOverviewPump");
@@ -41,7 +37,7 @@ namespace Tool.Tests
             project.saveProject(file);
             Assert.False(project.isModified());
 
-            NewProject(form);
+            AppStart.NewProject(form);
             Assert.Equal("", AppStart.Field<TextBox>(form, "customerTextBox").Text);
             pump.PumpNominalFlow = "9";
             AppStart.ApplyOptions(options => options.UnitOfFlow = "l/s");
@@ -76,6 +72,55 @@ namespace Tool.Tests
             Assert.Contains(project.Language.getInvalidProjectFile(), messages);
             Assert.Equal("7", pump.PumpNominalFlow);
             Assert.Equal("7", project.PumpNominalFlow);
+        }
+
+        [Fact]
+        public void NewAndOpenShowTheirOwnProjectInformation()
+        {
+            MainForm form = AppStart.Form;
+            Project project = Project.GetProjectInstance();
+            TextBox customer = AppStart.Field<TextBox>(form, "customerTextBox");
+            TextBox company = AppStart.Field<TextBox>(form, "companyTextBox");
+            TextBox projectName = AppStart.Field<TextBox>(form, "projectTextBox");
+            AppStart.NewProject(form);
+            customer.Text = "Acme Water";
+            company.Text = "Pumpworks Oy";
+            string file = AppStart.TempFile("no-project-name.xml");
+            project.saveProject(file);
+            customer.Text = "Other";
+            projectName.Text = "Station 7";
+
+            Assert.True(form.openProject(file));
+            Assert.Equal("", projectName.Text);
+            Assert.Equal("", project.ProjectInformationName);
+
+            AppStart.NewProject(form);
+            Assert.Equal("", company.Text);
+            Assert.Equal("", project.CustomerInformationCompany);
+        }
+
+        [Fact]
+        public void NewClearsEveryCalculatorsResults()
+        {
+            MainForm form = AppStart.Form;
+            Project project = Project.GetProjectInstance();
+            new PumpCalculationTests().PumpInputsGiveTheHandWorkedResults();
+            new FanCalculationTests().AFanGivesTheHandWorkedEnergiesCostsAndPaybackTimes();
+            new CompressorCalculationTests().CompressorInputGivesEnergyCostPaybackCo2AndCurves();
+
+            AppStart.NewProject(form);
+
+            Assert.Equal("0", AppStart.Field<PaybackPump>(form, "paybackPump").getEnergyUsedPerYearForDriveSystem());
+            Assert.Equal("0", project.PumpCostDifferenceDriveThrottle);
+            Assert.Equal("0", AppStart.Field<CO2EmissionsPump>(form, "co2EmissionsPump").getCO2SavingsThrottle());
+            Assert.Equal("0", AppStart.Field<PaybackFan>(form, "paybackFan").getEnergyCostPerYearForDampingControl());
+            Assert.Equal("0", project.FanCarbonDioxideSavingsPitch);
+            Assert.Equal("0", AppStart.Field<SystemOverviewCompressor>(form, "systemOverviewCompressor").CalculatedPowerOfMotor);
+            Assert.Equal(AppStart.Field<PaybackCompressor>(form, "paybackCompressor").getPaybackTimeLoadUnload(), project.CompressorPaybackTimeDriveLoadUnload);
+            Assert.Equal(0, double.Parse(project.CompressorPaybackTimeDriveLoadUnload, CultureInfo.InvariantCulture));
+            foreach (string graph in new[] { "energyGraphPump", "energyGraphFan", "energyGraphCompressor" })
+                foreach (ZedGraph.CurveItem curve in AppStart.Field<ZedGraph.ZedGraphControl>(AppStart.Field<EnergyGraph>(AppStart.Field<Control>(form, graph), "energyGraph1"), "zedGraphControl1").GraphPane.CurveList)
+                    Assert.Equal(0, curve.Points.Count);
         }
 
         private static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)

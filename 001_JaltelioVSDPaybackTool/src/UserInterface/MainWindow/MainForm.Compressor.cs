@@ -24,9 +24,14 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             ProjectOptions options = m_project.Options;
             NumberFormatInfo nfi = options.NumberFormatInfo;
             Compressor compressor = new Compressor();
-            double dEfficiency;
+            PointPairList speedList = new PointPairList(), turnvalveList = new PointPairList(), modulationList = new PointPairList(), loadUnloadList = new PointPairList(), turnvalveSavingsList = new PointPairList(), modulationSavingsList = new PointPairList(), dwellTimesList = new PointPairList();
+            double dEfficiency = 0, dRequiredPower = 0, dEnergySpeed = 0, dEnergyTurnvalve = 0, dEnergyModulation = 0, dEnergyLoadUnload = 0, dCostSpeed = 0, dCostTurnvalve = 0, dCostModulation = 0, dCostLoadUnload = 0, dPaybackTurnvalve = 0, dPaybackModulation = 0, dPaybackLoadUnload = 0;
             try
             {
+                // The default efficiency of the selected system type, a fraction written with a dot.
+                // It is read first, as cleared results show it too.
+                CompressorSystemType systemType = (CompressorSystemType)Enum.Parse(typeof(CompressorSystemType), systemOverviewCompressor.getSelectedSystemType());
+                dEfficiency = double.Parse(systemOverviewCompressor.GetDefaultCompressorEfficiency(systemType), CultureInfo.InvariantCulture);
                 compressor.CompressorNominalFlow = double.Parse(systemOverviewCompressor.CompressorNominalFlow, nfi);
                 compressor.InletPressure = double.Parse(systemOverviewCompressor.InletPressure, nfi);
                 compressor.OutputPressure = double.Parse(systemOverviewCompressor.OutputPressure, nfi);
@@ -34,9 +39,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
                 compressor.MotorRatedPower = double.Parse(systemOverviewCompressor.RatedPowerOfMotor, nfi);
                 compressor.GasHeatCapacityRatio = double.Parse(systemOverviewCompressor.GasHeatCapacityRatio, nfi);
                 compressor.GasTemperature = double.Parse(systemOverviewCompressor.GasTemperature, nfi);
-                // The default efficiency of the selected system type, a fraction written with a dot.
-                CompressorSystemType systemType = (CompressorSystemType)Enum.Parse(typeof(CompressorSystemType), systemOverviewCompressor.getSelectedSystemType());
-                dEfficiency = double.Parse(systemOverviewCompressor.GetDefaultCompressorEfficiency(systemType), CultureInfo.InvariantCulture);
                 compressor.setNominalEfficiencyOfCompressor(dEfficiency);
                 compressor.setNominalEfficiencyOfMotor(double.Parse(systemOverviewCompressor.NominalEfficiencyOfMotor, nfi));
                 compressor.setNominalEfficiencyOfTransmission(double.Parse(systemOverviewCompressor.NominalEfficiencyOfTransmission, nfi));
@@ -55,44 +57,48 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             }
             catch (Exception)
             {
-                return;
+                if (!m_bClearingResults)
+                    return;
             }
-            compressor.setUnitOfFlow(options.UnitOfFlow);
-            compressor.setUnitOfPressure(options.UnitOfPressure);
-            compressor.setUnitOfPower(options.UnitOfPower);
-            compressor.setUnitOfTemperature(options.UnitOfTemperature);
-
-            CompressorCalculator calculator = new CompressorCalculator();
-            calculator.setCompressor(compressor);
-            calculator.setCompressorEfficiencyUnderLoadUnloadfControlArray();
-            // A shaft power, when given, decides the compressor efficiency.
-            if (compressor.ShaftPower != 0)
+            if (!m_bClearingResults)
             {
-                dEfficiency = calculator.calculateCompressorEfficiencyByShaftPower();
-                compressor.setNominalEfficiencyOfCompressor(dEfficiency);
+                compressor.setUnitOfFlow(options.UnitOfFlow);
+                compressor.setUnitOfPressure(options.UnitOfPressure);
+                compressor.setUnitOfPower(options.UnitOfPower);
+                compressor.setUnitOfTemperature(options.UnitOfTemperature);
+
+                CompressorCalculator calculator = new CompressorCalculator();
+                calculator.setCompressor(compressor);
+                calculator.setCompressorEfficiencyUnderLoadUnloadfControlArray();
+                // A shaft power, when given, decides the compressor efficiency.
+                if (compressor.ShaftPower != 0)
+                {
+                    dEfficiency = calculator.calculateCompressorEfficiencyByShaftPower();
+                    compressor.setNominalEfficiencyOfCompressor(dEfficiency);
+                }
+                dRequiredPower = calculator.calculateRequiredPower();
+                speedList = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+                turnvalveList = calculator.calculateEnergyRequiredOverOneYearForTurnvalveControl();
+                modulationList = calculator.calculateEnergyRequiredOverOneYearForModulationControl();
+                loadUnloadList = calculator.calculateEnergyRequiredOverOneYearForLoadUnloadControl();
+                turnvalveSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndTurnvalveControl();
+                modulationSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndModulationControl();
+                dwellTimesList = calculator.getDwellTimesList();
+                dEnergySpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
+                dEnergyTurnvalve = calculator.calculateTotalEnergyRequiredOverOneYearForTurnvalveControl();
+                dEnergyModulation = calculator.calculateTotalEnergyRequiredOverOneYearForModulationControl();
+                dEnergyLoadUnload = calculator.calculateTotalEnergyRequiredOverOneYearForLoadUnloadControl();
+                dCostSpeed = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Speed);
+                dCostTurnvalve = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Turnvalve);
+                dCostModulation = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Modulation);
+                dCostLoadUnload = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.LoadUnload);
+                dPaybackTurnvalve = calculator.calculatePaybackTimeTurnvalveControl();
+                dPaybackModulation = calculator.calculatePaybackTimeModulationControl();
+                dPaybackLoadUnload = calculator.calculatePaybackTimeLoadUnloadControl();
+                double dAll = dRequiredPower + dEnergySpeed + dEnergyTurnvalve + dEnergyModulation + dEnergyLoadUnload + dPaybackTurnvalve + dPaybackModulation + dPaybackLoadUnload;
+                if (double.IsNaN(dAll) || double.IsInfinity(dAll))
+                    return;
             }
-            double dRequiredPower = calculator.calculateRequiredPower();
-            PointPairList speedList = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
-            PointPairList turnvalveList = calculator.calculateEnergyRequiredOverOneYearForTurnvalveControl();
-            PointPairList modulationList = calculator.calculateEnergyRequiredOverOneYearForModulationControl();
-            PointPairList loadUnloadList = calculator.calculateEnergyRequiredOverOneYearForLoadUnloadControl();
-            PointPairList turnvalveSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndTurnvalveControl();
-            PointPairList modulationSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndModulationControl();
-            PointPairList dwellTimesList = calculator.getDwellTimesList();
-            double dEnergySpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
-            double dEnergyTurnvalve = calculator.calculateTotalEnergyRequiredOverOneYearForTurnvalveControl();
-            double dEnergyModulation = calculator.calculateTotalEnergyRequiredOverOneYearForModulationControl();
-            double dEnergyLoadUnload = calculator.calculateTotalEnergyRequiredOverOneYearForLoadUnloadControl();
-            double dCostSpeed = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Speed);
-            double dCostTurnvalve = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Turnvalve);
-            double dCostModulation = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.Modulation);
-            double dCostLoadUnload = calculator.calculateTotalEnergyCostPerYearForCompressorControlType(CompressorControlType.LoadUnload);
-            double dPaybackTurnvalve = calculator.calculatePaybackTimeTurnvalveControl();
-            double dPaybackModulation = calculator.calculatePaybackTimeModulationControl();
-            double dPaybackLoadUnload = calculator.calculatePaybackTimeLoadUnloadControl();
-            double dAll = dRequiredPower + dEnergySpeed + dEnergyTurnvalve + dEnergyModulation + dEnergyLoadUnload + dPaybackTurnvalve + dPaybackModulation + dPaybackLoadUnload;
-            if (double.IsNaN(dAll) || double.IsInfinity(dAll))
-                return;
 
             systemOverviewCompressor.CalculatedPowerOfMotor = dRequiredPower.ToString("0.##", nfi);
             m_project.CompressorCalculatedPowerOfMotor = systemOverviewCompressor.CalculatedPowerOfMotor;

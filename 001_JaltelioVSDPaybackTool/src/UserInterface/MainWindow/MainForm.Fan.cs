@@ -23,6 +23,9 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             ProjectOptions options = m_project.Options;
             NumberFormatInfo nfi = options.NumberFormatInfo;
             Fan fan = new Fan();
+            FanCalculator calculator = new FanCalculator();
+            PointPairList speedList = new PointPairList(), damperList = new PointPairList(), vaneList = new PointPairList(), pitchList = new PointPairList(), damperSavingsList = new PointPairList(), vaneSavingsList = new PointPairList(), pitchSavingsList = new PointPairList(), dwellTimesList = new PointPairList();
+            double dShaftPower = 0, dEnergySpeed = 0, dEnergyDamper = 0, dEnergyVane = 0, dEnergyPitch = 0, dCostSpeed = 0, dCostDamper = 0, dCostVane = 0, dCostPitch = 0, dPaybackDamper = 0, dPaybackVane = 0, dPaybackPitch = 0;
             try
             {
                 fan.setGasDensity(double.Parse(systemOverviewFan.GasDensity, nfi));
@@ -52,42 +55,45 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             }
             catch (Exception)
             {
-                return;
+                if (!m_bClearingResults)
+                    return;
             }
-            fan.setUnitOfFlow(options.UnitOfFlow);
-            fan.setUnitOfPressure(options.UnitOfPressure);
-            fan.setUnitOfPower(options.UnitOfPower);
-            fan.setUnitOfTemperature(options.UnitOfTemperature);
-            fan.setUnitOfDensity(options.UnitOfDensity);
-            fan.setUnitOfLength(options.UnitOfLength);
+            if (!m_bClearingResults)
+            {
+                fan.setUnitOfFlow(options.UnitOfFlow);
+                fan.setUnitOfPressure(options.UnitOfPressure);
+                fan.setUnitOfPower(options.UnitOfPower);
+                fan.setUnitOfTemperature(options.UnitOfTemperature);
+                fan.setUnitOfDensity(options.UnitOfDensity);
+                fan.setUnitOfLength(options.UnitOfLength);
 
-            FanCalculator calculator = new FanCalculator();
-            calculator.setFan(fan);
-            double dShaftPower = calculator.calculateRequiredShaftPower();
-            calculator.calculateSystemCurveList();
-            calculator.calculateFanCurveList();
-            PointPairList speedList = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
-            PointPairList damperList = calculator.calculateEnergyRequiredOverOneYearForDamperControl();
-            PointPairList vaneList = calculator.calculateEnergyRequiredOverOneYearForVaneControl();
-            PointPairList pitchList = calculator.calculateEnergyRequiredOverOneYearForPitchControl();
-            PointPairList damperSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndDamperControl();
-            PointPairList vaneSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndVaneControl();
-            PointPairList pitchSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndPitchControl();
-            PointPairList dwellTimesList = calculator.getDwellTimesList();
-            double dEnergySpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
-            double dEnergyDamper = calculator.calculateTotalEnergyRequiredOverOneYearForDamperControl();
-            double dEnergyVane = calculator.calculateTotalEnergyRequiredOverOneYearForVaneControl();
-            double dEnergyPitch = calculator.calculateTotalEnergyRequiredOverOneYearForPitchControl();
-            double dCostSpeed = calculator.calculateTotalEnergyCostPerYearForSpeedControl();
-            double dCostDamper = calculator.calculateTotalEnergyCostPerYearForDamperControl();
-            double dCostVane = calculator.calculateTotalEnergyCostPerYearForVaneControl();
-            double dCostPitch = calculator.calculateTotalEnergyCostPerYearForPitchControl();
-            double dPaybackDamper = calculator.calculatePaybackTimeDamperControl();
-            double dPaybackVane = calculator.calculatePaybackTimeVaneControl();
-            double dPaybackPitch = calculator.calculatePaybackTimePitchControl();
-            double dAll = dShaftPower + dEnergySpeed + dEnergyDamper + dEnergyVane + dEnergyPitch + dCostSpeed + dCostDamper + dCostVane + dCostPitch + dPaybackDamper + dPaybackVane + dPaybackPitch;
-            if (double.IsNaN(dAll) || double.IsInfinity(dAll))
-                return;
+                calculator.setFan(fan);
+                dShaftPower = calculator.calculateRequiredShaftPower();
+                calculator.calculateSystemCurveList();
+                calculator.calculateFanCurveList();
+                speedList = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+                damperList = calculator.calculateEnergyRequiredOverOneYearForDamperControl();
+                vaneList = calculator.calculateEnergyRequiredOverOneYearForVaneControl();
+                pitchList = calculator.calculateEnergyRequiredOverOneYearForPitchControl();
+                damperSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndDamperControl();
+                vaneSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndVaneControl();
+                pitchSavingsList = calculator.calculateEnergySavingsBetweenSpeedAndPitchControl();
+                dwellTimesList = calculator.getDwellTimesList();
+                dEnergySpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
+                dEnergyDamper = calculator.calculateTotalEnergyRequiredOverOneYearForDamperControl();
+                dEnergyVane = calculator.calculateTotalEnergyRequiredOverOneYearForVaneControl();
+                dEnergyPitch = calculator.calculateTotalEnergyRequiredOverOneYearForPitchControl();
+                dCostSpeed = calculator.calculateTotalEnergyCostPerYearForSpeedControl();
+                dCostDamper = calculator.calculateTotalEnergyCostPerYearForDamperControl();
+                dCostVane = calculator.calculateTotalEnergyCostPerYearForVaneControl();
+                dCostPitch = calculator.calculateTotalEnergyCostPerYearForPitchControl();
+                dPaybackDamper = calculator.calculatePaybackTimeDamperControl();
+                dPaybackVane = calculator.calculatePaybackTimeVaneControl();
+                dPaybackPitch = calculator.calculatePaybackTimePitchControl();
+                double dAll = dShaftPower + dEnergySpeed + dEnergyDamper + dEnergyVane + dEnergyPitch + dCostSpeed + dCostDamper + dCostVane + dCostPitch + dPaybackDamper + dPaybackVane + dPaybackPitch;
+                if (double.IsNaN(dAll) || double.IsInfinity(dAll))
+                    return;
+            }
 
             systemOverviewFan.CalculatedPowerOfMotor = dShaftPower.ToString("0.##", nfi);
             m_project.FanCalculatedPowerOfMotor = systemOverviewFan.CalculatedPowerOfMotor;

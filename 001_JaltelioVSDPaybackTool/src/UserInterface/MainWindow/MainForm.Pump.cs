@@ -20,60 +20,63 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             ProjectOptions options = m_project.Options;
             NumberFormatInfo nfi = options.NumberFormatInfo;
             PumpCalculator calculator = new PumpCalculator();
-            PointPairList speedList, throttleList, savingsList, dwellTimesList;
-            double dShaftPower, dEnergySpeed, dEnergyThrottle, dEnergyOnOff, dCostSpeed, dCostThrottle, dCostOnOff, dPaybackThrottle, dPaybackOnOff;
-            try
+            PointPairList speedList = new PointPairList(), throttleList = new PointPairList(), savingsList = new PointPairList(), dwellTimesList = new PointPairList();
+            double dShaftPower = 0, dEnergySpeed = 0, dEnergyThrottle = 0, dEnergyOnOff = 0, dCostSpeed = 0, dCostThrottle = 0, dCostOnOff = 0, dPaybackThrottle = 0, dPaybackOnOff = 0;
+            if (!m_bClearingResults)
             {
-                Pump pump = new Pump();
-                pump.setLiquidDensity(Double.Parse(systemOverviewPump.LiquidDensity, nfi));
-                pump.setPumpNominalFlow(Double.Parse(systemOverviewPump.PumpNominalFlow, nfi));
-                pump.setNominalHead(Double.Parse(systemOverviewPump.NominalHead, nfi));
-                pump.setMaximumHead(Double.Parse(systemOverviewPump.MaximumHead, nfi));
-                pump.setStaticHead(Double.Parse(systemOverviewPump.StaticHead, nfi));
-                pump.setMotorRatedPower(Double.Parse(systemOverviewPump.RatedPowerOfMotor, nfi));
-                pump.setNominalEfficiencyOfPump(Double.Parse(systemOverviewPump.NominalEfficiencyOfPump, nfi));
-                pump.setNominalEfficiencyOfMotor(Double.Parse(systemOverviewPump.NominalEfficiencyOfMotor, nfi));
-                pump.setNominalEfficiencyOfTransmission(Double.Parse(systemOverviewPump.NominalEfficiencyOfTransmission, nfi));
-                pump.setNominalEfficiencyOfDrive(Double.Parse(systemOverviewPump.NominalEfficiencyOfDrive, nfi));
-                pump.setPriceOfElectricity(Double.Parse(paybackPump.EnergyPrice, nfi));
-                pump.setCostOfDriveSystemInstallation(Double.Parse(paybackPump.DriveSystemInstallationCost, nfi));
-                pump.setCostOfDriveSystemComponents(Double.Parse(paybackPump.DriveSystemComponentCost, nfi));
-                pump.setCostOfThrottlingSystemInstallation(Double.Parse(paybackPump.ThrottlingSystemInstallationCost, nfi));
-                pump.setCostOfThrottlingSystemComponents(Double.Parse(paybackPump.ThrottlingSystemComponentCost, nfi));
-                pump.setCostOfOnOffSystemInstallation(Double.Parse(paybackPump.OnOffSystemInstallationCost, nfi));
-                pump.setCostOfOnOffSystemComponents(Double.Parse(paybackPump.OnOffSystemComponentCost, nfi));
-                pump.setDwellTimeCurve(dwellTimeCurve(m_project.getPumpDwellTimes(), nfi));
-                pump.setTotalOperatingTimePerYear(Double.Parse(m_project.PumpHoursInUsePerYear, nfi));
-                pump.setUnitOfDensity(options.UnitOfDensity);
-                pump.setUnitOfFlow(options.UnitOfFlow);
-                pump.setUnitOfLength(options.UnitOfLength);
-                pump.setUnitOfPower(options.UnitOfPower);
+                try
+                {
+                    Pump pump = new Pump();
+                    pump.setLiquidDensity(Double.Parse(systemOverviewPump.LiquidDensity, nfi));
+                    pump.setPumpNominalFlow(Double.Parse(systemOverviewPump.PumpNominalFlow, nfi));
+                    pump.setNominalHead(Double.Parse(systemOverviewPump.NominalHead, nfi));
+                    pump.setMaximumHead(Double.Parse(systemOverviewPump.MaximumHead, nfi));
+                    pump.setStaticHead(Double.Parse(systemOverviewPump.StaticHead, nfi));
+                    pump.setMotorRatedPower(Double.Parse(systemOverviewPump.RatedPowerOfMotor, nfi));
+                    pump.setNominalEfficiencyOfPump(Double.Parse(systemOverviewPump.NominalEfficiencyOfPump, nfi));
+                    pump.setNominalEfficiencyOfMotor(Double.Parse(systemOverviewPump.NominalEfficiencyOfMotor, nfi));
+                    pump.setNominalEfficiencyOfTransmission(Double.Parse(systemOverviewPump.NominalEfficiencyOfTransmission, nfi));
+                    pump.setNominalEfficiencyOfDrive(Double.Parse(systemOverviewPump.NominalEfficiencyOfDrive, nfi));
+                    pump.setPriceOfElectricity(Double.Parse(paybackPump.EnergyPrice, nfi));
+                    pump.setCostOfDriveSystemInstallation(Double.Parse(paybackPump.DriveSystemInstallationCost, nfi));
+                    pump.setCostOfDriveSystemComponents(Double.Parse(paybackPump.DriveSystemComponentCost, nfi));
+                    pump.setCostOfThrottlingSystemInstallation(Double.Parse(paybackPump.ThrottlingSystemInstallationCost, nfi));
+                    pump.setCostOfThrottlingSystemComponents(Double.Parse(paybackPump.ThrottlingSystemComponentCost, nfi));
+                    pump.setCostOfOnOffSystemInstallation(Double.Parse(paybackPump.OnOffSystemInstallationCost, nfi));
+                    pump.setCostOfOnOffSystemComponents(Double.Parse(paybackPump.OnOffSystemComponentCost, nfi));
+                    pump.setDwellTimeCurve(dwellTimeCurve(m_project.getPumpDwellTimes(), nfi));
+                    pump.setTotalOperatingTimePerYear(Double.Parse(m_project.PumpHoursInUsePerYear, nfi));
+                    pump.setUnitOfDensity(options.UnitOfDensity);
+                    pump.setUnitOfFlow(options.UnitOfFlow);
+                    pump.setUnitOfLength(options.UnitOfLength);
+                    pump.setUnitOfPower(options.UnitOfPower);
 
-                calculator.setPump(pump);
-                dShaftPower = calculator.calculateRequiredShaftPower();
-                calculator.calculateSystemCurveList();
-                calculator.calculatePumpCurveList();
-                speedList = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
-                throttleList = calculator.calculateEnergyRequiredOverOneYearForThrottleControl();
-                savingsList = calculator.calculateEnergySavingsBetweenSpeedAndThrottleControl();
-                dwellTimesList = calculator.getDwellTimesList();
-                dEnergySpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
-                dEnergyThrottle = calculator.calculateTotalEnergyRequiredOverOneYearForThrottleControl();
-                dEnergyOnOff = calculator.calculateTotalEnergyRequiredOverOneYearForOnOffControl();
-                dCostSpeed = calculator.calculateTotalEnergyCostPerYearForSpeedControl();
-                dCostThrottle = calculator.calculateTotalEnergyCostPerYearForThrottleControl();
-                dCostOnOff = calculator.calculateTotalEnergyCostPerYearForOnOffControl();
-                dPaybackThrottle = calculator.calculatePaybackTimeThrottleControl();
-                dPaybackOnOff = calculator.calculatePaybackTimeOnOffControl();
+                    calculator.setPump(pump);
+                    dShaftPower = calculator.calculateRequiredShaftPower();
+                    calculator.calculateSystemCurveList();
+                    calculator.calculatePumpCurveList();
+                    speedList = calculator.calculateEnergyRequiredOverOneYearForSpeedControl();
+                    throttleList = calculator.calculateEnergyRequiredOverOneYearForThrottleControl();
+                    savingsList = calculator.calculateEnergySavingsBetweenSpeedAndThrottleControl();
+                    dwellTimesList = calculator.getDwellTimesList();
+                    dEnergySpeed = calculator.calculateTotalEnergyRequiredOverOneYearForSpeedControl();
+                    dEnergyThrottle = calculator.calculateTotalEnergyRequiredOverOneYearForThrottleControl();
+                    dEnergyOnOff = calculator.calculateTotalEnergyRequiredOverOneYearForOnOffControl();
+                    dCostSpeed = calculator.calculateTotalEnergyCostPerYearForSpeedControl();
+                    dCostThrottle = calculator.calculateTotalEnergyCostPerYearForThrottleControl();
+                    dCostOnOff = calculator.calculateTotalEnergyCostPerYearForOnOffControl();
+                    dPaybackThrottle = calculator.calculatePaybackTimeThrottleControl();
+                    dPaybackOnOff = calculator.calculatePaybackTimeOnOffControl();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+                // Zero flow, efficiencies, dwell times or energy price give NaN or infinity.
+                double dCheck = dShaftPower + dEnergySpeed + dEnergyThrottle + dEnergyOnOff + dPaybackThrottle + dPaybackOnOff;
+                if (Double.IsNaN(dCheck) || Double.IsInfinity(dCheck))
+                    return;
             }
-            catch (Exception)
-            {
-                return;
-            }
-            // Zero flow, efficiencies, dwell times or energy price give NaN or infinity.
-            double dCheck = dShaftPower + dEnergySpeed + dEnergyThrottle + dEnergyOnOff + dPaybackThrottle + dPaybackOnOff;
-            if (Double.IsNaN(dCheck) || Double.IsInfinity(dCheck))
-                return;
 
             systemOverviewPump.CalculatedPowerOfMotor = dShaftPower.ToString("0.##", nfi);
             m_project.PumpCalculatedPowerOfMotor = systemOverviewPump.CalculatedPowerOfMotor;
@@ -111,14 +114,15 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             graphData.setDriveCurveVisible(energyGraphPump.getDriveCheckBoxStatus());
             graphData.setSavingsCurveTitle(language.getSavings());
             graphData.setSavingsCurveVisible(energyGraphPump.getSavingsCheckBoxStatus());
-            if (energyGraphPump.onOffSelected())
+            // Cleared results clear the hidden graph too.
+            if (energyGraphPump.onOffSelected() || m_bClearingResults)
             {
                 graphData.setConventionalTotal(dEnergyOnOff);
                 graphData.setDriveTotal(dEnergySpeed);
                 graphData.setSavingsTotal(dEnergyOnOff - dEnergySpeed);
                 energyGraphPump.updateBarGraph(graphData);
             }
-            else
+            if (!energyGraphPump.onOffSelected() || m_bClearingResults)
             {
                 graphData.setConventionalCuverList(throttleList);
                 graphData.setDriveCurveList(speedList);

@@ -18,6 +18,8 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         private Project m_project = Project.GetProjectInstance();
         private string m_sLanguage;
         private string m_sFileName;
+        // While set, the calculations skip the inputs and show the results of a new project.
+        private bool m_bClearingResults;
 
         private MenuStrip menuStrip;
         private ToolStripMenuItem fileMenuItem;
@@ -76,8 +78,8 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             m_project.FastSaving.Efficiencies = Array.ConvertAll(Helpers.Utils.GetSetting("fastSavingsEfficiencies").Split(';'), s => double.Parse(s, System.Globalization.CultureInfo.InvariantCulture));
             m_sLanguage = m_project.Options.Language;
             m_project.Language.load(m_sLanguage);
-            setLanguage();
             changeUnits();
+            setLanguage();
             newProject();
             m_project.PropertyChanged += project_PropertyChanged;
         }
@@ -161,10 +163,13 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
         private void showProjectInformation()
         {
-            customerTextBox.Text = m_project.CustomerInformationName;
-            companyTextBox.Text = m_project.CustomerInformationCompany;
-            projectTextBox.Text = m_project.ProjectInformationName;
-            projectDatePicker.Value = m_project.getProjectDate();
+            // Each box's TextChanged writes all the boxes into the project, so the values are read first.
+            string sCustomer = m_project.CustomerInformationName, sCompany = m_project.CustomerInformationCompany, sProject = m_project.ProjectInformationName;
+            DateTime date = m_project.getProjectDate();
+            customerTextBox.Text = sCustomer;
+            companyTextBox.Text = sCompany;
+            projectTextBox.Text = sProject;
+            projectDatePicker.Value = date;
         }
 
         private void projectInformation_Changed(object sender, EventArgs e)
@@ -199,6 +204,9 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             dwellTimesCompressor.newProject();
             paybackCompressor.newProject();
             co2EmissionsCompressor.newProject();
+            m_bClearingResults = true;
+            calculate();
+            m_bClearingResults = false;
             m_sFileName = null;
             m_project.setModified(false);
         }
