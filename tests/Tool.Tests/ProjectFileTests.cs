@@ -123,6 +123,30 @@ namespace Tool.Tests
                     Assert.Equal(0, curve.Points.Count);
         }
 
+        [Fact]
+        public void OpenClearsTheResultsOfCalculatorsLeftEmptyInTheFile()
+        {
+            MainForm form = AppStart.Form;
+            Project project = Project.GetProjectInstance();
+            AppStart.NewProject(form);
+            project.CompressorNominalEfficiencyOfCompressor = "0.55";
+            string emptyFile = AppStart.TempFile("empty-calculators.xml");
+            project.saveProject(emptyFile);
+            new PumpCalculationTests().PumpInputsGiveTheHandWorkedResults();
+            string pumpFile = AppStart.TempFile("pump.xml");
+            project.saveProject(pumpFile);
+            PaybackPump payback = AppStart.Field<PaybackPump>(form, "paybackPump");
+
+            Assert.True(form.openProject(emptyFile));
+            Assert.Equal("0", payback.getEnergyUsedPerYearForDriveSystem());
+            Assert.Equal("0", project.PumpCarbonDioxideSavingsThrottle);
+            Assert.Equal("0.55", AppStart.Field<SystemOverviewCompressor>(form, "systemOverviewCompressor").NominalEfficiencyOfCompressor);
+            Assert.Equal("0.55", project.CompressorNominalEfficiencyOfCompressor);
+
+            Assert.True(form.openProject(pumpFile));
+            Assert.Equal("1289975", payback.getEnergyUsedPerYearForDriveSystem());
+        }
+
         private static System.Collections.Generic.IEnumerable<Control> Controls(Control parent)
         {
             foreach (Control control in parent.Controls)

@@ -18,7 +18,8 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
         private Project m_project = Project.GetProjectInstance();
         private string m_sLanguage;
         private string m_sFileName;
-        // While set, the calculations skip the inputs and show the results of a new project.
+        // While set, the calculations skip the inputs and show the results of a new project, and
+        // a screen's input change starts none.
         private bool m_bClearingResults;
 
         private MenuStrip menuStrip;
@@ -220,8 +221,12 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             if (!m_project.loadProject(sFileName))
                 return false;
             m_project.Options = Options.ReadOptions();
-            // Moving the screens to the file's units has written their old values into the
-            // project, so the file is read once more.
+            // A calculator left empty in the file shows no results of the previous project, and
+            // the screens start no calculation until all of the file's values stand.
+            m_bClearingResults = true;
+            calculate();
+            // Moving the screens to the file's units and clearing the results have written
+            // their old values into the project, so the file is read once more.
             m_project.loadProject(sFileName);
             showProjectInformation();
 
@@ -237,6 +242,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             dwellTimesCompressor.loadProject();
             paybackCompressor.loadProject();
             co2EmissionsCompressor.loadProject();
+            m_bClearingResults = false;
             calculate();
             m_sFileName = sFileName;
             m_project.setModified(false);
@@ -379,17 +385,20 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
         private void pumpInputChanged(object sender, EventArgs e)
         {
-            calculatePump();
+            if (!m_bClearingResults)
+                calculatePump();
         }
 
         private void fanInputChanged(object sender, EventArgs e)
         {
-            calculateFan();
+            if (!m_bClearingResults)
+                calculateFan();
         }
 
         private void compressorInputChanged(object sender, EventArgs e)
         {
-            calculateCompressor();
+            if (!m_bClearingResults)
+                calculateCompressor();
         }
 
         #endregion
