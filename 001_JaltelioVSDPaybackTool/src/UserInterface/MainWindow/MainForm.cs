@@ -193,6 +193,7 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             m_project.ProjectDateText = DateTime.Today.ToShortDateString();
             showProjectInformation();
 
+            m_bClearingResults = true;
             systemOverviewPump.newProject();
             dwellTimesPump.newProject();
             paybackPump.newProject();
@@ -205,7 +206,6 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             dwellTimesCompressor.newProject();
             paybackCompressor.newProject();
             co2EmissionsCompressor.newProject();
-            m_bClearingResults = true;
             calculate();
             m_bClearingResults = false;
             m_sFileName = null;
