@@ -1486,7 +1486,7 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             var p13 = cellOverview.AddParagraph();
             p13.AddText(this.project.CompressorInletPressure + " " + this.project.Options.UnitOfPressure);
 
-            if (double.Parse(this.project.CompressorShaftPower) != 0)
+            if (double.Parse(this.project.CompressorShaftPower, this.project.Options.NumberFormatInfo) != 0)
             {
                 rowOverview = tableOverview.AddRow();
                 cellOverview = rowOverview.Cells[1];
@@ -1994,11 +1994,11 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
 
             System.Data.DataRow dataRowSystemTypeLabel = dataTable.NewRow();
             dataRowSystemTypeLabel["header"] = this.language.getSystemTypeLabel();
-            if (this.project.PumpSelectedSystemType.Equals("Circulating System"))
+            if (this.project.PumpSelectedSystemType.Equals("Circulating"))
             {
                 dataRowSystemTypeLabel["value"] = this.language.getWaterCirculatingSystem();
             }
-            else if (this.project.PumpSelectedSystemType.Equals("Lifting System"))
+            else if (this.project.PumpSelectedSystemType.Equals("Lifting"))
             {
                 dataRowSystemTypeLabel["value"] = this.language.getLiftingSystem();
             }
@@ -2022,7 +2022,7 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             dataRowMaximumHeadLabel["unit"] = this.project.Options.UnitOfLength;
             dataTable.Rows.Add(dataRowMaximumHeadLabel);
 
-            if (this.project.PumpSelectedSystemType.Equals("Lifting System"))
+            if (this.project.PumpSelectedSystemType.Equals("Lifting"))
             {
                 System.Data.DataRow dataRowStaticHeadLabel = dataTable.NewRow();
                 dataRowStaticHeadLabel["header"] = this.language.getStaticHeadLabel();
@@ -2205,12 +2205,6 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             dataRowEnergyCostSavingsHeader["header"] = this.language.getEnergyCostSavingsLabel();
             dataTable.Rows.Add(dataRowEnergyCostSavingsHeader);
 
-            System.Data.DataRow dataRowEnergyCostSavingsOnOff = dataTable.NewRow();
-            dataRowEnergyCostSavingsOnOff["header"] = this.language.getOnOffControlLabel(); //On Off control
-            dataRowEnergyCostSavingsOnOff["value"] = this.project.PumpEnergyCostOnOff;
-            dataRowEnergyCostSavingsOnOff["unit"] = this.project.Options.Currency.ToString();
-            dataTable.Rows.Add(dataRowEnergyCostSavingsOnOff);
-
             System.Data.DataRow dataRowEnergyCostSavingsThrottle = dataTable.NewRow();
             dataRowEnergyCostSavingsThrottle["header"] = this.language.getDriveCostDifferenceThrottlingControlLabel();
             dataRowEnergyCostSavingsThrottle["value"] = this.project.PumpCostDifferenceDriveThrottle;
@@ -2362,15 +2356,15 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
 
             System.Data.DataRow dataRowCompressorSystemTypeLabel = dataTable.NewRow();
             dataRowCompressorSystemTypeLabel["header"] = this.language.getSystemTypeLabel();
-            if (this.project.CompressorSelectedSystemType.Equals("Reciprocating System"))
+            if (this.project.CompressorSelectedSystemType.Equals("Reciprocating"))
             {
                 dataRowCompressorSystemTypeLabel["value"] = this.language.getReciprocatingSystem();
             }
-            else if (this.project.CompressorSelectedSystemType.Equals("Rotary Screw System"))
+            else if (this.project.CompressorSelectedSystemType.Equals("Rotary"))
             {
                 dataRowCompressorSystemTypeLabel["value"] = this.language.getRotarySystem();
             }
-            else if (this.project.CompressorSelectedSystemType.Equals("Centrifugal System"))
+            else if (this.project.CompressorSelectedSystemType.Equals("Centrifugal"))
             {
                 dataRowCompressorSystemTypeLabel["value"] = this.language.getCentrifugalSystem();
             }
@@ -2394,7 +2388,7 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             dataRowInputPressureLabel["unit"] = this.project.Options.UnitOfPressure;
             dataTable.Rows.Add(dataRowInputPressureLabel);
 
-            if (double.Parse(this.project.CompressorShaftPower) != 0)
+            if (double.Parse(this.project.CompressorShaftPower, this.project.Options.NumberFormatInfo) != 0)
             {
                 System.Data.DataRow dataRowShaftPowerLabel = dataTable.NewRow();
                 dataRowShaftPowerLabel["header"] = this.language.getCompressorShaftPowerLabel();
@@ -2599,12 +2593,6 @@ namespace Jaltelio.VSD.Payback.Tool.DataClasses
             dataRowEnergyCostSavingsHeader["header"] = this.language.getEnergyCostSavingsLabel();
             dataTable.Rows.Add(dataRowEnergyCostSavingsHeader);
 
-
-            System.Data.DataRow dataRowEnergyPaybackLoadUnload = dataTable.NewRow();
-            dataRowEnergyPaybackLoadUnload["header"] = this.language.getLoadUnloadControlLabel(); //Load-Unload control
-            dataRowEnergyPaybackLoadUnload["value"] = this.project.CompressorEnergyCostLoadUnload;
-            dataRowEnergyPaybackLoadUnload["unit"] = this.project.Options.Currency.ToString();
-            dataTable.Rows.Add(dataRowEnergyPaybackLoadUnload);
 
             System.Data.DataRow dataRowTurnvalveEnergyPayback = dataTable.NewRow();
             dataRowTurnvalveEnergyPayback["header"] = this.language.getDriveCostDifferenceTurnvalveControlLabel();
