@@ -41,16 +41,22 @@ namespace Jaltelio.VSD.Payback.Tool.Helpers
             if (File.Exists(filePath))
             {
                 XmlTextReader xmlTextReader = new XmlTextReader(filePath);
-                xmlTextReader.XmlResolver = null;
-                while (xmlTextReader.Read())
+                try
                 {
-                    if ((xmlTextReader.Name.Equals(nodeName)) && xmlTextReader.IsStartElement())
+                    xmlTextReader.XmlResolver = null;
+                    while (xmlTextReader.Read())
                     {
-                        xmlTextReader.Read();
-                        retString = xmlTextReader.Value;
+                        if ((xmlTextReader.Name.Equals(nodeName)) && xmlTextReader.IsStartElement())
+                        {
+                            xmlTextReader.Read();
+                            retString = xmlTextReader.Value;
+                        }
                     }
                 }
-                xmlTextReader.Close();
+                finally
+                {
+                    xmlTextReader.Close();
+                }
             }
             else
             {
