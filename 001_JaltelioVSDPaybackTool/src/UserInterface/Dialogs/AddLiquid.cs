@@ -96,7 +96,10 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.Dialogs
             // The unit label text tells the Pump which unit the typed value is in, so it can
             // convert to SI.
             pump.setUnitOfDensity(liquidDensityUnitLabel.Text);
-            pump.setLiquidDensity(double.Parse(liquidDensityTextBox.Text, m_nfi));
+            double density;
+            if (!double.TryParse(liquidDensityTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out density))
+                return;
+            pump.setLiquidDensity(density);
             pump.convertUnitsToSI();
             // Saved with at most five decimals, so 1000.123456 becomes "1000.12346". The name is
             // trimmed to match the duplicate check.
