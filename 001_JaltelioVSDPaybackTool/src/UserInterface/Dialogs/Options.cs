@@ -192,9 +192,9 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.Dialogs
 
             if (System.IO.File.Exists(ApplicationPath.OptionsFilePath))
             {
+                XmlTextReader xmlTextReader = new XmlTextReader(ApplicationPath.OptionsFilePath);
                 try
                 {
-                    XmlTextReader xmlTextReader = new XmlTextReader(ApplicationPath.OptionsFilePath);
                     // Stops the reader from resolving external DTDs or entities.
                     xmlTextReader.XmlResolver = null;
 
@@ -258,13 +258,15 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.Dialogs
                             po.DecimalSeparator = xmlTextReader.Value;
                         }
                     }
-
-                    xmlTextReader.Close();
                 }
                 catch (XmlException ex)
                 {
                     // A malformed file keeps the values read before the error and returns them.
                     MessageBox.Show("Error: " + ex.Message);
+                }
+                finally
+                {
+                    xmlTextReader.Close();
                 }
             }
             else
