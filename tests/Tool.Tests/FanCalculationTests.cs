@@ -89,9 +89,9 @@ namespace Tool.Tests
             Assert.Equal("4.32", project.FanPaybackTimeDriveDamper);
             Assert.Equal("13.08", project.FanPaybackTimeDriveVane);
             Assert.Equal("4.44", project.FanPaybackTimeDrivePitch);
-            // CO2 savings as CO2EmissionsFan reckons them: (drive - damper) kWh * g/kWh / 1000.
+            // CO2 savings as CO2EmissionsFan reckons them: (damper - drive) kWh * g/kWh / 1000.
             double dEmissions = double.Parse(project.FanCarbonDioxideEmissions, CultureInfo.InvariantCulture);
-            Assert.Equal(((95972 - 126098) * dEmissions / 1000).ToString("0", CultureInfo.InvariantCulture), project.FanCarbonDioxideSavingsDamper);
+            Assert.Equal(((126098 - 95972) * dEmissions / 1000).ToString("0", CultureInfo.InvariantCulture), project.FanCarbonDioxideSavingsDamper);
         }
 
         [Fact]

@@ -190,12 +190,12 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 				energyUsedPitch = Double.Parse(m_project.FanEnergyUsedPitch, m_nfi);
 
 			//calculate the new co2 savings
-			co2SavingsDamperValueLabel.Text = ((energyUsedDrive * Double.Parse(this.emissionsValueLabel.Text, m_nfi)) / 1000 -
-				(energyUsedDamper * Double.Parse(emissionsValueLabel.Text, m_nfi)) / 1000).ToString("0", m_nfi);
-			co2SavingsVaneValueLabel.Text = ((energyUsedDrive * Double.Parse(this.emissionsValueLabel.Text, m_nfi)) / 1000 -
-				(energyUsedVane * Double.Parse(emissionsValueLabel.Text, m_nfi)) / 1000).ToString("0", m_nfi);
-			co2SavingsPitchValueLabel.Text = ((energyUsedDrive * Double.Parse(this.emissionsValueLabel.Text, m_nfi)) / 1000 -
-				(energyUsedPitch * Double.Parse(emissionsValueLabel.Text, m_nfi)) / 1000).ToString("0", m_nfi);
+			co2SavingsDamperValueLabel.Text = ((energyUsedDamper * Double.Parse(this.emissionsValueLabel.Text, m_nfi)) / 1000 -
+				(energyUsedDrive * Double.Parse(emissionsValueLabel.Text, m_nfi)) / 1000).ToString("0", m_nfi);
+			co2SavingsVaneValueLabel.Text = ((energyUsedVane * Double.Parse(this.emissionsValueLabel.Text, m_nfi)) / 1000 -
+				(energyUsedDrive * Double.Parse(emissionsValueLabel.Text, m_nfi)) / 1000).ToString("0", m_nfi);
+			co2SavingsPitchValueLabel.Text = ((energyUsedPitch * Double.Parse(this.emissionsValueLabel.Text, m_nfi)) / 1000 -
+				(energyUsedDrive * Double.Parse(emissionsValueLabel.Text, m_nfi)) / 1000).ToString("0", m_nfi);
 		}
 
 		//[function to set the emissions combo box]
