@@ -77,9 +77,9 @@ namespace Tool.Tests
             // (50000 - 10000) / (186269.4 - 128997.5) = 0.698; 45000 / 40346.5 = 1.115 a
             Assert.Equal("0.70", payback.getPaybackTimeThrottle());
             Assert.Equal("1.12", project.PumpPaybackTimeDriveOnOff);
-            // Finland 85 g/kWh, as CO2EmissionsPump reckons it (drive - throttle):
-            // (1289975 - 1862694)*0.085 = -48681 kg/a
-            Assert.Equal("-48681", project.PumpCarbonDioxideSavingsThrottle);
+            // Finland 85 g/kWh, as CO2EmissionsPump reckons it (throttle - drive):
+            // (1862694 - 1289975)*0.085 = 48681 kg/a
+            Assert.Equal("48681", project.PumpCarbonDioxideSavingsThrottle);
             // The screens tell of a change before they store it in the project: 2*128997.5 €
             payback.EnergyPrice = "0.2";
             Assert.Equal("257995", payback.getEnergyCostPerYearForDrivesystem());

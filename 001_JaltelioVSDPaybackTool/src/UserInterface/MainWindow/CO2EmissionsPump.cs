@@ -192,11 +192,11 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             }
 
             // calculate the co2 savings
-            co2SavingsThrottleValueLabel.Text = ((energySavingDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) -
-                                                 (energySavingThrottle * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
+            co2SavingsThrottleValueLabel.Text = ((energySavingThrottle * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) -
+                                                 (energySavingDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
 
-            co2SavingsOnOffValueLabel.Text = ((energySavingDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) -
-                                              (energySavingOnOff * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
+            co2SavingsOnOffValueLabel.Text = ((energySavingOnOff * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) -
+                                              (energySavingDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
         }
 
         /// <summary>
