@@ -315,17 +315,17 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             {
                 if (!sEnergyUsedTurnvalveControl.Equals(""))
                 {
-                    dPercentage = ((Double.Parse(sEnergyUsedTurnvalveControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1)*100;
+                    dPercentage = Double.Parse(sEnergyUsedDriveSystem, m_nfi) == 0 ? 0 : ((Double.Parse(sEnergyUsedTurnvalveControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1)*100;
                     energyUsedTurnvalveControlComparisonValue.Text = dPercentage.ToString("0.0", m_nfi);
                 }
                 if (!sEnergyUsedModulationControl.Equals(""))
                 {
-                    dPercentage = ((Double.Parse(sEnergyUsedModulationControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1) * 100;
+                    dPercentage = Double.Parse(sEnergyUsedDriveSystem, m_nfi) == 0 ? 0 : ((Double.Parse(sEnergyUsedModulationControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1) * 100;
                     energyUsedModulationControlComparisonValue.Text = dPercentage.ToString("0.0", m_nfi);
                 }
                 if (!sEnergyUsedLoadUnloadControl.Equals(""))
                 {
-                    dPercentage = ((Double.Parse(sEnergyUsedLoadUnloadControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1) * 100;
+                    dPercentage = Double.Parse(sEnergyUsedDriveSystem, m_nfi) == 0 ? 0 : ((Double.Parse(sEnergyUsedLoadUnloadControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1) * 100;
                     energyUsedLoadUnloadControlComparisonValue.Text = dPercentage.ToString("0.0", m_nfi);
                 }
             }
