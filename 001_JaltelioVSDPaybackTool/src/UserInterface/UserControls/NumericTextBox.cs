@@ -31,6 +31,14 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.UserControls {
                 // This will stop any character from being displayed
                 e.Handled = true;
             }
+            // Reject a digit that would exceed the allowed number of digits
+            else if (char.IsDigit(e.KeyChar) &&
+                !System.Text.RegularExpressions.Regex.IsMatch(
+                    Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, e.KeyChar.ToString()),
+                    @"^\d{0,10}\" + project.Options.DecimalSeparator + @"?\d{0,10}$"))
+            {
+                e.Handled = true;
+            }
         }
 
         // This method checks the text box for illegal string
