@@ -105,7 +105,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         /// </summary>
         public void setCompressorEfficiencyUnderSpeedControlArray(double[] dCompressorEfficiencyUnderSpeedControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dCompressorEfficiencyUnderSpeedControl[i] = dCompressorEfficiencyUnderSpeedControl[i];
             }
@@ -134,7 +134,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         /// </summary>
         public void setCompressorEfficiencyUnderTurnvalveControlArray(double[] dCompressorEfficiencyUnderTurnvalveControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dCompressorEfficiencyUnderTurnvalveControl[i] = dCompressorEfficiencyUnderTurnvalveControl[i];
             }
@@ -160,7 +160,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         /// </summary>
         public void setCompressorEfficiencyUnderModulationControlArray(double[] dCompressorEfficiencyUnderModulationControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dCompressorEfficiencyUnderModulationControl[i] = dCompressorEfficiencyUnderModulationControl[i];
             }
