@@ -159,7 +159,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         /// <param name="dFanEfficiencyUnderSpeedControl"></param>
         public void setFanEfficiencyUnderSpeedControlArray(double[] dFanEfficiencyUnderSpeedControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dFanEfficiencyUnderSpeedControl[i] = dFanEfficiencyUnderSpeedControl[i];
             }
@@ -185,7 +185,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
 
         public void setFanEfficiencyUnderDamperControlArray(double[] dPFanEfficiencyUnderDamperControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dFanEfficiencyUnderDamperControl[i] = dPFanEfficiencyUnderDamperControl[i];
             }
@@ -216,7 +216,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         /// <param name="dPFanEfficiencyUnderPitchControl"></param>
         public void setFanEfficiencyUnderPitchControlArray(double[] dPFanEfficiencyUnderPitchControl)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < 11; i++)
             {
                 m_dFanEfficiencyUnderPitchControl[i] = dPFanEfficiencyUnderPitchControl[i];
             }
