@@ -406,7 +406,11 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
 				// Example: an investment of 10000 at 5% with 2000 saved gives ln(1 / 0.75) /
 				// ln(1.05) ≈ 0.2877 / 0.0488 ≈ 5.9. When the investment times the rate reaches the
 				// yearly saving, the inner term is zero or negative, and the result is not a
-				// finite number. A zero rate gives 0 / 0.
+				// finite number. A zero rate gives the investment divided by the yearly saving.
+				if (interestrate == 0)
+				{
+					return (installationCost + driveCost) / this.MoneySaved;
+				}
 				double paybacktime =
 					Math.Log(
 						1 / (

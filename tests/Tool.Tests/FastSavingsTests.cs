@@ -48,6 +48,10 @@ namespace Tool.Tests
             Assert.Equal("1522.5", AppStart.Field<Label>(screen, "lblMoneySavedCalculation").Text);
             Assert.Equal("1.04", AppStart.Field<Label>(screen, "lblInvestmentPaybackTimeCalculation").Text);
             Assert.False(AppStart.Field<Label>(screen, "lblNotWorthIt").Visible);
+
+            // No interest: the investment over the yearly saving, 1500 / 1522.5.
+            Enter(screen, "10", "500", "0");
+            Assert.Equal("0.99", AppStart.Field<Label>(screen, "lblInvestmentPaybackTimeCalculation").Text);
         }
 
         [Fact]
