@@ -107,8 +107,8 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module {
 		//2011.01.02
 		//Calculation of Energy requireed over one year for on/off control
 		public double calculateEnergyRequiredPerYearForOnOffControl(double dDutyCycle) {
-			return dDutyCycle*m_dSIMotorRatedPower*m_dModifiedNominalEfficiencyOfPump*m_dModifiedNominalEfficiencyOfMotor*
-			       m_dModifiedNominalEfficiencyOfTransmission*m_dTotalOperatingTimePerYear;
+			return dDutyCycle*m_dSIMotorRatedPower/(m_dModifiedNominalEfficiencyOfPump*m_dModifiedNominalEfficiencyOfMotor*
+			       m_dModifiedNominalEfficiencyOfTransmission)*m_dTotalOperatingTimePerYear;
 		}
 
 		//Total energy cost per year for speed control

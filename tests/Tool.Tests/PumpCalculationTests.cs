@@ -70,13 +70,13 @@ namespace Tool.Tests
             // Throttle: P(p) = 9.81*p*(25 - 5p²) / (factor*0.8*0.98*0.9), factor 0.88 at 50 %
             // and 1 at 100 %: 8000*0.5*(187.612 + 278.061) = 1862694 kWh
             Assert.Equal("1862694", payback.getEnergyUsedPerYearForThrottlingControl());
-            // On/off: duty 0.5*0.5 + 0.5*1 = 0.75; 0.75*400*0.8*0.9*0.98*8000 = 1693440 kWh
-            Assert.Equal("1693440", payback.getEnergyUsedPerYearForOnOffControl());
-            // Costs 128997, 186269 and 169344 €: 186269 - 128997 = 57272 €
+            // On/off: duty 0.5*0.5 + 0.5*1 = 0.75; 0.75*400/(0.8*0.9*0.98)*8000 = 3401361 kWh
+            Assert.Equal("3401361", payback.getEnergyUsedPerYearForOnOffControl());
+            // Costs 128997, 186269 and 340136 €: 186269 - 128997 = 57272 €
             Assert.Equal("57272", project.PumpCostDifferenceDriveThrottle);
-            // (50000 - 10000) / (186269.4 - 128997.5) = 0.698; 45000 / 40346.5 = 1.115 a
+            // (50000 - 10000) / (186269.4 - 128997.5) = 0.698; 45000 / 211138.6 = 0.213 a
             Assert.Equal("0.70", payback.getPaybackTimeThrottle());
-            Assert.Equal("1.12", project.PumpPaybackTimeDriveOnOff);
+            Assert.Equal("0.21", project.PumpPaybackTimeDriveOnOff);
             // Finland 85 g/kWh, as CO2EmissionsPump reckons it (throttle - drive):
             // (1862694 - 1289975)*0.085 = 48681 kg/a
             Assert.Equal("48681", project.PumpCarbonDioxideSavingsThrottle);
