@@ -41,8 +41,8 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module {
         }
 
 
-        public PumpCalculator(Pump pump) {
-            m_pump = pump;
+        public PumpCalculator(Pump pump) : this() {
+            setPump(pump);
         }
 
         public void setPump(Pump pump) {
