@@ -151,8 +151,8 @@ namespace Jaltelio.VSD.Payback.Tool.Graph.Module
             // Renders the pane into a new 1200 by 680 pixel bitmap at 300 dpi, so the saved image
             // has the same size whatever the control's size on screen; if CreateGraph has not been
             // called yet, the image shows no series.
-            Image image = zedGraphControl1.GraphPane.GetImage(1200, 680, 300);
-            image.Save(filePath, ImageFormat.Png);
+            using (Image image = zedGraphControl1.GraphPane.GetImage(1200, 680, 300))
+                image.Save(filePath, ImageFormat.Png);
         }
     }
 
@@ -239,8 +239,8 @@ namespace Jaltelio.VSD.Payback.Tool.Graph.Module
         {
             // Same fixed 1200 by 680 pixel, 300 dpi PNG output as the line chart, so both saved
             // images match in size.
-            Image image = zedGraphControl1.GraphPane.GetImage(1200, 680, 300);
-            image.Save(filePath, ImageFormat.Png);
+            using (Image image = zedGraphControl1.GraphPane.GetImage(1200, 680, 300))
+                image.Save(filePath, ImageFormat.Png);
         }
     }
 
