@@ -105,7 +105,7 @@ namespace Tool.Tests
             assertNear(10000 / (0.1 * (dTurnvalve - dSpeed)), m_project.CompressorPaybackTimeDriveTurnvalve, 0.01);
             assertNear(10000 / (0.1 * (dLoadUnload - dSpeed)), payback.getPaybackTimeLoadUnload(), 0.01);
             double dEmissions = double.Parse(member<CO2EmissionsCompressor>(m_form, "co2EmissionsCompressor").getEmissions(), m_nfi);
-            assertNear((dSpeed - dTurnvalve) * dEmissions / 1000, m_project.CompressorCarbonDioxideSavingsTurnvalve, 1);
+            assertNear((dTurnvalve - dSpeed) * dEmissions / 1000, m_project.CompressorCarbonDioxideSavingsTurnvalve, 1);
 
             EnergyGraph energyGraph = member<EnergyGraph>(member<EnergyGraphCompressor>(m_form, "energyGraphCompressor"), "energyGraph1");
             CurveList curves = member<ZedGraphControl>(energyGraph, "zedGraphControl1").GraphPane.CurveList;

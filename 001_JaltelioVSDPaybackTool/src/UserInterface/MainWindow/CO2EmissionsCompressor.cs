@@ -150,13 +150,13 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
             }
 
             //Co2 savings Turnvalve
-            this.co2SavingsTurnvalveValueLabel.Text = ((lEnergyUsedDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) - (lEnergyUsedTurnvalve * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
+            this.co2SavingsTurnvalveValueLabel.Text = ((lEnergyUsedTurnvalve * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) - (lEnergyUsedDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
 
             //Co2 savings Modulation
-            this.co2SavingsModulationValueLabel.Text = ((lEnergyUsedDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) - (lEnergyUsedModulation * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
+            this.co2SavingsModulationValueLabel.Text = ((lEnergyUsedModulation * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) - (lEnergyUsedDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
 
             //Co2 savings LoadUnload
-            this.co2SavingsLoadUnloadValueLabel.Text = ((lEnergyUsedDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) - (lEnergyUsedLoadUnload * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
+            this.co2SavingsLoadUnloadValueLabel.Text = ((lEnergyUsedLoadUnload * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000) - (lEnergyUsedDriveSystem * double.Parse(emissionsValueLabel.Text, m_nfi) / 1000)).ToString("0", m_nfi);
         }
         
         //Set
