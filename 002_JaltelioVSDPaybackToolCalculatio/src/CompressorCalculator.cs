@@ -57,9 +57,9 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
             setCompressorEfficiencyUnderTurnvalveControlArray();
             setCompressorEfficiencyUnderModulationControlArray();
         }
-        public CompressorCalculator(Compressor compressor)
+        public CompressorCalculator(Compressor compressor) : this()
         {
-            m_compressor = compressor;
+            setCompressor(compressor);
         }
         #endregion
 
