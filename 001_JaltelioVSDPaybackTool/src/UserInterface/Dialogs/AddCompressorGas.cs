@@ -90,9 +90,12 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.Dialogs
             // The unit label text tells the Compressor which unit the typed value is in, so it can
             // convert to SI.
             compressor.setUnitOfTemperature(gasTemperatureUnitLabel.Text);
-            compressor.GasTemperature = double.Parse(gasTemperatureTextBox.Text, m_nfi);
+            double dTemperature, dHeatCapacityRatio;
+            if (!double.TryParse(gasTemperatureTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dTemperature) ||
+                !double.TryParse(gasHeatCapacityRatioTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out dHeatCapacityRatio))
+                return;
+            compressor.GasTemperature = dTemperature;
             compressor.convertUnitsToSI();
-            double dHeatCapacityRatio = double.Parse(gasHeatCapacityRatioTextBox.Text, m_nfi);
             // Saved with at most five decimals; the name is trimmed to match the duplicate check.
             project.addCompressorGas(new CompressorGas(gasNameTextBox.Text.Trim(),
                 dHeatCapacityRatio.ToString("0.#####", m_SaveNfi),

@@ -84,7 +84,10 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.Dialogs
             // The unit label text tells the Fan which unit the typed value is in, so it can
             // convert to SI.
             fan.setUnitOfDensity(gasDensityUnitLabel.Text);
-            fan.setGasDensity(double.Parse(gasDensityTextBox.Text, m_nfi));
+            double density;
+            if (!double.TryParse(gasDensityTextBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, m_nfi, out density))
+                return;
+            fan.setGasDensity(density);
             fan.convertUnitsToSI();
             // Saved with at most five decimals; the name is trimmed to match the duplicate check.
             project.addFanGas(new FanGas(gasNameTextBox.Text.Trim(), fan.getGasDensity().ToString("0.#####", m_SaveNfi)));
