@@ -74,7 +74,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
         }
 
         /**
-         *  A-10191386-000 User can input shaft power
+         *  User can input shaft power
          *  Calculate the compressor efficiency and use that efficiency value for calculating
          *  power required by each control method
          */
@@ -378,7 +378,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
             get { return this.m_dSIOutputPressure; }
             set { this.m_dOutputPressure = value; }
         }
-        public double ShaftPower //A-10191386-000 User input
+        public double ShaftPower //User input
         {
             get { return this.m_dSIShaftPower; }
             set { this.m_dShaftPower = value; } 
@@ -393,7 +393,7 @@ namespace Jaltelio.VSD.Payback.Tool.Calculation.Module
             get { return this.m_dSITemperature; }
             set { this.m_dTemperature = value; }
         }
-        public double MotorRatedPower //A-10191386-000 User can enter motor power ONLY if required by user 
+        public double MotorRatedPower //User can enter motor power ONLY if required by user 
         {
             get { return this.m_dSIMotorRatedPower; }
             set { this.m_dMotorRatedPower = value; } //Setter function sets the value in user input unit. Afterwards, need to convert it to SI
