@@ -313,19 +313,20 @@ namespace Jaltelio.VSD.Payback.Tool.UserInterface.MainWindow
 
             if (!sEnergyUsedDriveSystem.Equals(""))
             {
+                double dEnergyUsedDriveSystem = Double.Parse(sEnergyUsedDriveSystem, m_nfi);
                 if (!sEnergyUsedTurnvalveControl.Equals(""))
                 {
-                    dPercentage = Double.Parse(sEnergyUsedDriveSystem, m_nfi) == 0 ? 0 : ((Double.Parse(sEnergyUsedTurnvalveControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1)*100;
+                    dPercentage = dEnergyUsedDriveSystem == 0 ? 0 : ((Double.Parse(sEnergyUsedTurnvalveControl, m_nfi) / dEnergyUsedDriveSystem) - 1)*100;
                     energyUsedTurnvalveControlComparisonValue.Text = dPercentage.ToString("0.0", m_nfi);
                 }
                 if (!sEnergyUsedModulationControl.Equals(""))
                 {
-                    dPercentage = Double.Parse(sEnergyUsedDriveSystem, m_nfi) == 0 ? 0 : ((Double.Parse(sEnergyUsedModulationControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1) * 100;
+                    dPercentage = dEnergyUsedDriveSystem == 0 ? 0 : ((Double.Parse(sEnergyUsedModulationControl, m_nfi) / dEnergyUsedDriveSystem) - 1) * 100;
                     energyUsedModulationControlComparisonValue.Text = dPercentage.ToString("0.0", m_nfi);
                 }
                 if (!sEnergyUsedLoadUnloadControl.Equals(""))
                 {
-                    dPercentage = Double.Parse(sEnergyUsedDriveSystem, m_nfi) == 0 ? 0 : ((Double.Parse(sEnergyUsedLoadUnloadControl, m_nfi) / Double.Parse(sEnergyUsedDriveSystem, m_nfi)) - 1) * 100;
+                    dPercentage = dEnergyUsedDriveSystem == 0 ? 0 : ((Double.Parse(sEnergyUsedLoadUnloadControl, m_nfi) / dEnergyUsedDriveSystem) - 1) * 100;
                     energyUsedLoadUnloadControlComparisonValue.Text = dPercentage.ToString("0.0", m_nfi);
                 }
             }
